@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml9
+{
+    /// <summary>
+    /// Parameterless; the deleted rows are not passed to the handler.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void HTMLLabelEvents_onrowsdeleteEventHandler();
+}

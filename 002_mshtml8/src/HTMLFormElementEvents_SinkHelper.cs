@@ -1,0 +1,621 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml8
+{
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed partial class HTMLFormElementEvents_SinkHelper : HTMLFormElementEvents
+	{
+		/// <summary>
+		/// When no handler is registered, false goes back to the browser. It is not a neutral
+		/// default, because the browser reads false from a before-event handler as a request to
+		/// cancel the action. With no handler set, a form reset would be cancelled, not allowed.
+		/// </summary>
+		public bool onreset()
+		{
+			// The field is read twice, once in the check and once in the call. If another thread
+			// clears it in between, the call throws. Assign handlers only on the thread the
+			// browser calls back on.
+			if (m_onresetDelegate != null)
+				 return m_onresetDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// Methods that return void give the browser no answer, so they cannot cancel anything. A
+		/// handler on these events can only observe.
+		/// </summary>
+		public void ondragleave()
+		{
+			if (m_ondragleaveDelegate != null)
+				 m_ondragleaveDelegate();
+        
+		}
+        
+		public bool ondrop()
+		{
+			if (m_ondropDelegate != null)
+				 return m_ondropDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// The before-cut, before-copy and before-paste methods return false when unhandled. The
+		/// host's answer decides whether the clipboard action goes ahead, so false here can
+		/// suppress the action that follows.
+		/// </summary>
+		public bool onbeforecut()
+		{
+			if (m_onbeforecutDelegate != null)
+				 return m_onbeforecutDelegate();
+
+			return false;
+		}
+        
+		public bool oncut()
+		{
+			if (m_oncutDelegate != null)
+				 return m_oncutDelegate();
+
+			return false;
+		}
+        
+		public bool onbeforecopy()
+		{
+			if (m_onbeforecopyDelegate != null)
+				 return m_onbeforecopyDelegate();
+
+			return false;
+		}
+        
+		public bool oncopy()
+		{
+			if (m_oncopyDelegate != null)
+				 return m_oncopyDelegate();
+
+			return false;
+		}
+        
+		public bool onbeforepaste()
+		{
+			if (m_onbeforepasteDelegate != null)
+				 return m_onbeforepasteDelegate();
+
+			return false;
+		}
+        
+		public bool onpaste()
+		{
+			if (m_onpasteDelegate != null)
+				 return m_onpasteDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// With no handler, false goes back to the browser, which can suppress its own context
+		/// menu.
+		/// </summary>
+		public bool oncontextmenu()
+		{
+			if (m_oncontextmenuDelegate != null)
+				 return m_oncontextmenuDelegate();
+
+			return false;
+		}
+        
+		public void onrowsdelete()
+		{
+			if (m_onrowsdeleteDelegate != null)
+				 m_onrowsdeleteDelegate();
+        
+		}
+        
+		public void onrowsinserted()
+		{
+			if (m_onrowsinsertedDelegate != null)
+				 m_onrowsinsertedDelegate();
+        
+		}
+        
+		public void oncellchange()
+		{
+			if (m_oncellchangeDelegate != null)
+				 m_oncellchangeDelegate();
+        
+		}
+        
+		public void onreadystatechange()
+		{
+			if (m_onreadystatechangeDelegate != null)
+				 m_onreadystatechangeDelegate();
+        
+		}
+        
+		public void onbeforeeditfocus()
+		{
+			if (m_onbeforeeditfocusDelegate != null)
+				 m_onbeforeeditfocusDelegate();
+        
+		}
+        
+		public void onlayoutcomplete()
+		{
+			if (m_onlayoutcompleteDelegate != null)
+				 m_onlayoutcompleteDelegate();
+        
+		}
+        
+		public void onpage()
+		{
+			if (m_onpageDelegate != null)
+				 m_onpageDelegate();
+        
+		}
+        
+		/// <summary>
+		/// The before-activate and before-deactivate methods return false when no handler is set,
+		/// and the browser may then refuse the focus change.
+		/// </summary>
+		public bool onbeforedeactivate()
+		{
+			if (m_onbeforedeactivateDelegate != null)
+				 return m_onbeforedeactivateDelegate();
+
+			return false;
+		}
+        
+		public bool onbeforeactivate()
+		{
+			if (m_onbeforeactivateDelegate != null)
+				 return m_onbeforeactivateDelegate();
+
+			return false;
+		}
+        
+		public void onmove()
+		{
+			if (m_onmoveDelegate != null)
+				 m_onmoveDelegate();
+        
+		}
+        
+		public bool oncontrolselect()
+		{
+			if (m_oncontrolselectDelegate != null)
+				 return m_oncontrolselectDelegate();
+
+			return false;
+		}
+        
+		public bool onmovestart()
+		{
+			if (m_onmovestartDelegate != null)
+				 return m_onmovestartDelegate();
+
+			return false;
+		}
+        
+		public void onmoveend()
+		{
+			if (m_onmoveendDelegate != null)
+				 m_onmoveendDelegate();
+        
+		}
+        
+		/// <summary>
+		/// With no handler, false is returned, the same way onmovestart does for a move.
+		/// </summary>
+		public bool onresizestart()
+		{
+			if (m_onresizestartDelegate != null)
+				 return m_onresizestartDelegate();
+
+			return false;
+		}
+        
+		public void onresizeend()
+		{
+			if (m_onresizeendDelegate != null)
+				 m_onresizeendDelegate();
+        
+		}
+        
+		public void onmouseenter()
+		{
+			if (m_onmouseenterDelegate != null)
+				 m_onmouseenterDelegate();
+        
+		}
+        
+		public void onmouseleave()
+		{
+			if (m_onmouseleaveDelegate != null)
+				 m_onmouseleaveDelegate();
+        
+		}
+        
+		public bool onmousewheel()
+		{
+			if (m_onmousewheelDelegate != null)
+				 return m_onmousewheelDelegate();
+
+			return false;
+		}
+        
+		public void onactivate()
+		{
+			if (m_onactivateDelegate != null)
+				 m_onactivateDelegate();
+        
+		}
+        
+		public void ondeactivate()
+		{
+			if (m_ondeactivateDelegate != null)
+				 m_ondeactivateDelegate();
+        
+		}
+        
+		public void onfocusin()
+		{
+			if (m_onfocusinDelegate != null)
+				 m_onfocusinDelegate();
+        
+		}
+        
+		public void onfocusout()
+		{
+			if (m_onfocusoutDelegate != null)
+				 m_onfocusoutDelegate();
+        
+		}
+        
+		/// <summary>
+		/// Same rule as onreset: with no handler registered, false is returned and the browser
+		/// takes it as cancelling the submit. Register a handler that returns true to let the form
+		/// submit.
+		/// </summary>
+		public bool onsubmit()
+		{
+			if (m_onsubmitDelegate != null)
+				 return m_onsubmitDelegate();
+
+			return false;
+		}
+        
+		public bool onhelp()
+		{
+			if (m_onhelpDelegate != null)
+				 return m_onhelpDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// With no handler, false is returned, which the browser can treat as cancelling the
+		/// click's default action, such as following a link or pressing a button inside the form.
+		/// </summary>
+		public bool onclick()
+		{
+			if (m_onclickDelegate != null)
+				 return m_onclickDelegate();
+
+			return false;
+		}
+        
+		public bool ondblclick()
+		{
+			if (m_ondblclickDelegate != null)
+				 return m_ondblclickDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// Only keypress returns an answer among the key events, so it is the one place a handler
+		/// can cancel a key. keydown and keyup return nothing.
+		/// </summary>
+		public bool onkeypress()
+		{
+			if (m_onkeypressDelegate != null)
+				 return m_onkeypressDelegate();
+
+			return false;
+		}
+        
+		public void onkeydown()
+		{
+			if (m_onkeydownDelegate != null)
+				 m_onkeydownDelegate();
+        
+		}
+        
+		public void onkeyup()
+		{
+			if (m_onkeyupDelegate != null)
+				 m_onkeyupDelegate();
+        
+		}
+        
+		public void onmouseout()
+		{
+			if (m_onmouseoutDelegate != null)
+				 m_onmouseoutDelegate();
+        
+		}
+        
+		public void onmouseover()
+		{
+			if (m_onmouseoverDelegate != null)
+				 m_onmouseoverDelegate();
+        
+		}
+        
+		public void onmousemove()
+		{
+			if (m_onmousemoveDelegate != null)
+				 m_onmousemoveDelegate();
+        
+		}
+        
+		public void onmousedown()
+		{
+			if (m_onmousedownDelegate != null)
+				 m_onmousedownDelegate();
+        
+		}
+        
+		public void onmouseup()
+		{
+			if (m_onmouseupDelegate != null)
+				 m_onmouseupDelegate();
+        
+		}
+        
+		public bool onselectstart()
+		{
+			if (m_onselectstartDelegate != null)
+				 return m_onselectstartDelegate();
+
+			return false;
+		}
+        
+		public void onfilterchange()
+		{
+			if (m_onfilterchangeDelegate != null)
+				 m_onfilterchangeDelegate();
+        
+		}
+        
+		/// <summary>
+		/// The drag methods that return bool (ondragstart, ondrag, ondragenter, ondragover, ondrop)
+		/// pass the handler's answer back. Returning false can stop the drag or refuse the drop.
+		/// </summary>
+		public bool ondragstart()
+		{
+			if (m_ondragstartDelegate != null)
+				 return m_ondragstartDelegate();
+
+			return false;
+		}
+        
+		/// <summary>
+		/// The before-update, error-update and row-exit answers come from the handler too. With
+		/// none registered, false is returned.
+		/// </summary>
+		public bool onbeforeupdate()
+		{
+			if (m_onbeforeupdateDelegate != null)
+				 return m_onbeforeupdateDelegate();
+
+			return false;
+		}
+        
+		public void onafterupdate()
+		{
+			if (m_onafterupdateDelegate != null)
+				 m_onafterupdateDelegate();
+        
+		}
+        
+		public bool onerrorupdate()
+		{
+			if (m_onerrorupdateDelegate != null)
+				 return m_onerrorupdateDelegate();
+
+			return false;
+		}
+        
+		public bool onrowexit()
+		{
+			if (m_onrowexitDelegate != null)
+				 return m_onrowexitDelegate();
+
+			return false;
+		}
+        
+		public void onrowenter()
+		{
+			if (m_onrowenterDelegate != null)
+				 m_onrowenterDelegate();
+        
+		}
+        
+		public void ondatasetchanged()
+		{
+			if (m_ondatasetchangedDelegate != null)
+				 m_ondatasetchangedDelegate();
+        
+		}
+        
+		public void ondataavailable()
+		{
+			if (m_ondataavailableDelegate != null)
+				 m_ondataavailableDelegate();
+        
+		}
+        
+		public void ondatasetcomplete()
+		{
+			if (m_ondatasetcompleteDelegate != null)
+				 m_ondatasetcompleteDelegate();
+        
+		}
+        
+		public void onlosecapture()
+		{
+			if (m_onlosecaptureDelegate != null)
+				 m_onlosecaptureDelegate();
+        
+		}
+        
+		public void onpropertychange()
+		{
+			if (m_onpropertychangeDelegate != null)
+				 m_onpropertychangeDelegate();
+        
+		}
+        
+		public void onscroll()
+		{
+			if (m_onscrollDelegate != null)
+				 m_onscrollDelegate();
+        
+		}
+        
+		public void onfocus()
+		{
+			if (m_onfocusDelegate != null)
+				 m_onfocusDelegate();
+        
+		}
+        
+		public void onblur()
+		{
+			if (m_onblurDelegate != null)
+				 m_onblurDelegate();
+        
+		}
+        
+		public void onresize()
+		{
+			if (m_onresizeDelegate != null)
+				 m_onresizeDelegate();
+        
+		}
+        
+		public bool ondrag()
+		{
+			if (m_ondragDelegate != null)
+				 return m_ondragDelegate();
+
+			return false;
+		}
+        
+		public void ondragend()
+		{
+			if (m_ondragendDelegate != null)
+				 m_ondragendDelegate();
+        
+		}
+        
+		public bool ondragenter()
+		{
+			if (m_ondragenterDelegate != null)
+				 return m_ondragenterDelegate();
+
+			return false;
+		}
+        
+		public bool ondragover()
+		{
+			if (m_ondragoverDelegate != null)
+				 return m_ondragoverDelegate();
+
+			return false;
+		}
+
+		/// <summary>
+		/// Built with no handlers: every delegate starts null, so until one is assigned each event
+		/// method does nothing, or returns false if it returns a value. m_dwCookie starts at 0 and
+		/// is set elsewhere.
+		/// </summary>
+		internal HTMLFormElementEvents_SinkHelper()
+		{
+			// A cookie of 0 means this sink has not yet been given a connection cookie. Any code
+			// that unadvises the sink should treat 0 as "nothing to disconnect".
+			m_dwCookie = 0;
+
+			// These null assignments repeat the default value of a reference field. They are kept
+			// so the starting state of every handler reads the same in one place.
+			m_onresetDelegate = null;
+			m_ondragleaveDelegate = null;
+			m_ondropDelegate = null;
+			m_onbeforecutDelegate = null;
+			m_oncutDelegate = null;
+			m_onbeforecopyDelegate = null;
+			m_oncopyDelegate = null;
+			m_onbeforepasteDelegate = null;
+			m_onpasteDelegate = null;
+			m_oncontextmenuDelegate = null;
+			m_onrowsdeleteDelegate = null;
+			m_onrowsinsertedDelegate = null;
+			m_oncellchangeDelegate = null;
+			m_onreadystatechangeDelegate = null;
+			m_onbeforeeditfocusDelegate = null;
+			m_onlayoutcompleteDelegate = null;
+			m_onpageDelegate = null;
+			m_onbeforedeactivateDelegate = null;
+			m_onbeforeactivateDelegate = null;
+			m_onmoveDelegate = null;
+			m_oncontrolselectDelegate = null;
+			m_onmovestartDelegate = null;
+			m_onmoveendDelegate = null;
+			m_onresizestartDelegate = null;
+			m_onresizeendDelegate = null;
+			m_onmouseenterDelegate = null;
+			m_onmouseleaveDelegate = null;
+			m_onmousewheelDelegate = null;
+			m_onactivateDelegate = null;
+			m_ondeactivateDelegate = null;
+			m_onfocusinDelegate = null;
+			m_onfocusoutDelegate = null;
+			m_onsubmitDelegate = null;
+			m_onhelpDelegate = null;
+			m_onclickDelegate = null;
+			m_ondblclickDelegate = null;
+			m_onkeypressDelegate = null;
+			m_onkeydownDelegate = null;
+			m_onkeyupDelegate = null;
+			m_onmouseoutDelegate = null;
+			m_onmouseoverDelegate = null;
+			m_onmousemoveDelegate = null;
+			m_onmousedownDelegate = null;
+			m_onmouseupDelegate = null;
+			m_onselectstartDelegate = null;
+			m_onfilterchangeDelegate = null;
+			m_ondragstartDelegate = null;
+			m_onbeforeupdateDelegate = null;
+			m_onafterupdateDelegate = null;
+			m_onerrorupdateDelegate = null;
+			m_onrowexitDelegate = null;
+			m_onrowenterDelegate = null;
+			m_ondatasetchangedDelegate = null;
+			m_ondataavailableDelegate = null;
+			m_ondatasetcompleteDelegate = null;
+			m_onlosecaptureDelegate = null;
+			m_onpropertychangeDelegate = null;
+			m_onscrollDelegate = null;
+			m_onfocusDelegate = null;
+			m_onblurDelegate = null;
+			m_onresizeDelegate = null;
+			m_ondragDelegate = null;
+			m_ondragendDelegate = null;
+			m_ondragenterDelegate = null;
+			m_ondragoverDelegate = null;
+		}
+	}
+}

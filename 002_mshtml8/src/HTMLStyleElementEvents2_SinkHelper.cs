@@ -1,0 +1,464 @@
+using System.Runtime.InteropServices;
+
+namespace mshtml8;
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+[ClassInterface(ClassInterfaceType.None)]
+public sealed partial class HTMLStyleElementEvents2_SinkHelper
+{
+    /// <summary>
+    /// Void events give the browser no answer, so a missing handler just drops the event.
+    /// </summary>
+    public void ondragleave(IHTMLEventObj a)
+    {
+        // The field is read twice, so a handler removed between the test and the call on another
+        // thread could leave a null and throw; copying the field to a local first would avoid
+        // that.
+        if (this.m_ondragleaveDelegate != null) {
+            this.m_ondragleaveDelegate(a);
+        }
+    }
+    /// <summary>
+    /// A bool event returns false when no handler is registered, because &amp;&amp; stops before
+    /// the call; the browser gets false, not a default chosen by the page.
+    /// </summary>
+    public bool ondrop(IHTMLEventObj a)
+    {
+        // The handler's own result is passed straight back, so for cancellable events a handler
+        // returning false gives the same answer as having no handler.
+        return this.m_ondropDelegate != null && this.m_ondropDelegate(a);
+    }
+    public bool onbeforecut(IHTMLEventObj a)
+    {
+        return this.m_onbeforecutDelegate != null && this.m_onbeforecutDelegate(a);
+    }
+    public bool oncut(IHTMLEventObj a)
+    {
+        return this.m_oncutDelegate != null && this.m_oncutDelegate(a);
+    }
+    public bool onbeforecopy(IHTMLEventObj a)
+    {
+        return this.m_onbeforecopyDelegate != null && this.m_onbeforecopyDelegate(a);
+    }
+    public bool oncopy(IHTMLEventObj a)
+    {
+        return this.m_oncopyDelegate != null && this.m_oncopyDelegate(a);
+    }
+    public bool onbeforepaste(IHTMLEventObj a)
+    {
+        return this.m_onbeforepasteDelegate != null && this.m_onbeforepasteDelegate(a);
+    }
+    public bool onpaste(IHTMLEventObj a)
+    {
+        return this.m_onpasteDelegate != null && this.m_onpasteDelegate(a);
+    }
+    /// <summary>
+    /// The browser's default menu depends on this return value, and with no handler the browser
+    /// receives false.
+    /// </summary>
+    public bool oncontextmenu(IHTMLEventObj a)
+    {
+        return this.m_oncontextmenuDelegate != null && this.m_oncontextmenuDelegate(a);
+    }
+    public void onrowsdelete(IHTMLEventObj a)
+    {
+        if (this.m_onrowsdeleteDelegate != null) {
+            this.m_onrowsdeleteDelegate(a);
+        }
+    }
+    public void onrowsinserted(IHTMLEventObj a)
+    {
+        if (this.m_onrowsinsertedDelegate != null) {
+            this.m_onrowsinsertedDelegate(a);
+        }
+    }
+    public void oncellchange(IHTMLEventObj a)
+    {
+        if (this.m_oncellchangeDelegate != null) {
+            this.m_oncellchangeDelegate(a);
+        }
+    }
+    public void onreadystatechange(IHTMLEventObj a)
+    {
+        if (this.m_onreadystatechangeDelegate != null) {
+            this.m_onreadystatechangeDelegate(a);
+        }
+    }
+    public void onlayoutcomplete(IHTMLEventObj a)
+    {
+        if (this.m_onlayoutcompleteDelegate != null) {
+            this.m_onlayoutcompleteDelegate(a);
+        }
+    }
+    public void onpage(IHTMLEventObj a)
+    {
+        if (this.m_onpageDelegate != null) {
+            this.m_onpageDelegate(a);
+        }
+    }
+    public void onmouseenter(IHTMLEventObj a)
+    {
+        if (this.m_onmouseenterDelegate != null) {
+            this.m_onmouseenterDelegate(a);
+        }
+    }
+    public void onmouseleave(IHTMLEventObj a)
+    {
+        if (this.m_onmouseleaveDelegate != null) {
+            this.m_onmouseleaveDelegate(a);
+        }
+    }
+    public void onactivate(IHTMLEventObj a)
+    {
+        if (this.m_onactivateDelegate != null) {
+            this.m_onactivateDelegate(a);
+        }
+    }
+    public void ondeactivate(IHTMLEventObj a)
+    {
+        if (this.m_ondeactivateDelegate != null) {
+            this.m_ondeactivateDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Focus can be refused here, before deactivation, and the answer is false when nothing is
+    /// registered.
+    /// </summary>
+    public bool onbeforedeactivate(IHTMLEventObj a)
+    {
+        return this.m_onbeforedeactivateDelegate != null && this.m_onbeforedeactivateDelegate(a);
+    }
+    /// <summary>
+    /// Activation likewise waits on the handler's result, and the answer is false without one.
+    /// </summary>
+    public bool onbeforeactivate(IHTMLEventObj a)
+    {
+        return this.m_onbeforeactivateDelegate != null && this.m_onbeforeactivateDelegate(a);
+    }
+    public void onfocusin(IHTMLEventObj a)
+    {
+        if (this.m_onfocusinDelegate != null) {
+            this.m_onfocusinDelegate(a);
+        }
+    }
+    public void onfocusout(IHTMLEventObj a)
+    {
+        if (this.m_onfocusoutDelegate != null) {
+            this.m_onfocusoutDelegate(a);
+        }
+    }
+    public void onmove(IHTMLEventObj a)
+    {
+        if (this.m_onmoveDelegate != null) {
+            this.m_onmoveDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Control selection, move start and resize start all ask for a decision, and each answers
+    /// false without a handler.
+    /// </summary>
+    public bool oncontrolselect(IHTMLEventObj a)
+    {
+        return this.m_oncontrolselectDelegate != null && this.m_oncontrolselectDelegate(a);
+    }
+    public bool onmovestart(IHTMLEventObj a)
+    {
+        return this.m_onmovestartDelegate != null && this.m_onmovestartDelegate(a);
+    }
+    public void onmoveend(IHTMLEventObj a)
+    {
+        if (this.m_onmoveendDelegate != null) {
+            this.m_onmoveendDelegate(a);
+        }
+    }
+    public bool onresizestart(IHTMLEventObj a)
+    {
+        return this.m_onresizestartDelegate != null && this.m_onresizestartDelegate(a);
+    }
+    public void onresizeend(IHTMLEventObj a)
+    {
+        if (this.m_onresizeendDelegate != null) {
+            this.m_onresizeendDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Wheel events are also decision events, so a handler's false goes back to the browser
+    /// unchanged.
+    /// </summary>
+    public bool onmousewheel(IHTMLEventObj a)
+    {
+        return this.m_onmousewheelDelegate != null && this.m_onmousewheelDelegate(a);
+    }
+    public void onload(IHTMLEventObj a)
+    {
+        if (this.m_onloadDelegate != null) {
+            this.m_onloadDelegate(a);
+        }
+    }
+    public void onerror(IHTMLEventObj a)
+    {
+        if (this.m_onerrorDelegate != null) {
+            this.m_onerrorDelegate(a);
+        }
+    }
+    public bool onhelp(IHTMLEventObj a)
+    {
+        return this.m_onhelpDelegate != null && this.m_onhelpDelegate(a);
+    }
+    /// <summary>
+    /// Click, double click, key press and help each return the handler's result unchanged.
+    /// </summary>
+    public bool onclick(IHTMLEventObj a)
+    {
+        return this.m_onclickDelegate != null && this.m_onclickDelegate(a);
+    }
+    public bool ondblclick(IHTMLEventObj a)
+    {
+        return this.m_ondblclickDelegate != null && this.m_ondblclickDelegate(a);
+    }
+    public bool onkeypress(IHTMLEventObj a)
+    {
+        return this.m_onkeypressDelegate != null && this.m_onkeypressDelegate(a);
+    }
+    public void onkeydown(IHTMLEventObj a)
+    {
+        if (this.m_onkeydownDelegate != null) {
+            this.m_onkeydownDelegate(a);
+        }
+    }
+    public void onkeyup(IHTMLEventObj a)
+    {
+        if (this.m_onkeyupDelegate != null) {
+            this.m_onkeyupDelegate(a);
+        }
+    }
+    public void onmouseout(IHTMLEventObj a)
+    {
+        if (this.m_onmouseoutDelegate != null) {
+            this.m_onmouseoutDelegate(a);
+        }
+    }
+    public void onmouseover(IHTMLEventObj a)
+    {
+        if (this.m_onmouseoverDelegate != null) {
+            this.m_onmouseoverDelegate(a);
+        }
+    }
+    public void onmousemove(IHTMLEventObj a)
+    {
+        if (this.m_onmousemoveDelegate != null) {
+            this.m_onmousemoveDelegate(a);
+        }
+    }
+    public void onmousedown(IHTMLEventObj a)
+    {
+        if (this.m_onmousedownDelegate != null) {
+            this.m_onmousedownDelegate(a);
+        }
+    }
+    public void onmouseup(IHTMLEventObj a)
+    {
+        if (this.m_onmouseupDelegate != null) {
+            this.m_onmouseupDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Starting a text selection is also a decision, false without a handler.
+    /// </summary>
+    public bool onselectstart(IHTMLEventObj a)
+    {
+        return this.m_onselectstartDelegate != null && this.m_onselectstartDelegate(a);
+    }
+    public void onfilterchange(IHTMLEventObj a)
+    {
+        if (this.m_onfilterchangeDelegate != null) {
+            this.m_onfilterchangeDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Drag start is a decision, while the later drag end only notifies and returns nothing.
+    /// </summary>
+    public bool ondragstart(IHTMLEventObj a)
+    {
+        return this.m_ondragstartDelegate != null && this.m_ondragstartDelegate(a);
+    }
+    /// <summary>
+    /// Before update and error update return a bool to the browser, while after update only
+    /// notifies.
+    /// </summary>
+    public bool onbeforeupdate(IHTMLEventObj a)
+    {
+        return this.m_onbeforeupdateDelegate != null && this.m_onbeforeupdateDelegate(a);
+    }
+    public void onafterupdate(IHTMLEventObj a)
+    {
+        if (this.m_onafterupdateDelegate != null) {
+            this.m_onafterupdateDelegate(a);
+        }
+    }
+    public bool onerrorupdate(IHTMLEventObj a)
+    {
+        return this.m_onerrorupdateDelegate != null && this.m_onerrorupdateDelegate(a);
+    }
+    /// <summary>
+    /// Leaving a data row asks for a decision, but entering a row is a notification only.
+    /// </summary>
+    public bool onrowexit(IHTMLEventObj a)
+    {
+        return this.m_onrowexitDelegate != null && this.m_onrowexitDelegate(a);
+    }
+    public void onrowenter(IHTMLEventObj a)
+    {
+        if (this.m_onrowenterDelegate != null) {
+            this.m_onrowenterDelegate(a);
+        }
+    }
+    public void ondatasetchanged(IHTMLEventObj a)
+    {
+        if (this.m_ondatasetchangedDelegate != null) {
+            this.m_ondatasetchangedDelegate(a);
+        }
+    }
+    public void ondataavailable(IHTMLEventObj a)
+    {
+        if (this.m_ondataavailableDelegate != null) {
+            this.m_ondataavailableDelegate(a);
+        }
+    }
+    public void ondatasetcomplete(IHTMLEventObj a)
+    {
+        if (this.m_ondatasetcompleteDelegate != null) {
+            this.m_ondatasetcompleteDelegate(a);
+        }
+    }
+    public void onlosecapture(IHTMLEventObj a)
+    {
+        if (this.m_onlosecaptureDelegate != null) {
+            this.m_onlosecaptureDelegate(a);
+        }
+    }
+    public void onpropertychange(IHTMLEventObj a)
+    {
+        if (this.m_onpropertychangeDelegate != null) {
+            this.m_onpropertychangeDelegate(a);
+        }
+    }
+    public void onscroll(IHTMLEventObj a)
+    {
+        if (this.m_onscrollDelegate != null) {
+            this.m_onscrollDelegate(a);
+        }
+    }
+    public void onfocus(IHTMLEventObj a)
+    {
+        if (this.m_onfocusDelegate != null) {
+            this.m_onfocusDelegate(a);
+        }
+    }
+    public void onblur(IHTMLEventObj a)
+    {
+        if (this.m_onblurDelegate != null) {
+            this.m_onblurDelegate(a);
+        }
+    }
+    public void onresize(IHTMLEventObj a)
+    {
+        if (this.m_onresizeDelegate != null) {
+            this.m_onresizeDelegate(a);
+        }
+    }
+    /// <summary>
+    /// Drag, drag enter and drag over return the handler's result for every drag step; drag leave
+    /// and drag end return nothing.
+    /// </summary>
+    public bool ondrag(IHTMLEventObj a)
+    {
+        return this.m_ondragDelegate != null && this.m_ondragDelegate(a);
+    }
+    public void ondragend(IHTMLEventObj a)
+    {
+        if (this.m_ondragendDelegate != null) {
+            this.m_ondragendDelegate(a);
+        }
+    }
+    public bool ondragenter(IHTMLEventObj a)
+    {
+        return this.m_ondragenterDelegate != null && this.m_ondragenterDelegate(a);
+    }
+    public bool ondragover(IHTMLEventObj a)
+    {
+        return this.m_ondragoverDelegate != null && this.m_ondragoverDelegate(a);
+    }
+    /// <summary>
+    /// The constructor is internal, so code outside this assembly cannot create a sink directly.
+    /// </summary>
+    internal HTMLStyleElementEvents2_SinkHelper()
+    {
+        // The cookie starts at zero and every handler starts as null, so until a handler is
+        // assigned each void event does nothing and each bool event answers false.
+        this.m_dwCookie = 0;
+        this.m_ondragleaveDelegate = null;
+        this.m_ondropDelegate = null;
+        this.m_onbeforecutDelegate = null;
+        this.m_oncutDelegate = null;
+        this.m_onbeforecopyDelegate = null;
+        this.m_oncopyDelegate = null;
+        this.m_onbeforepasteDelegate = null;
+        this.m_onpasteDelegate = null;
+        this.m_oncontextmenuDelegate = null;
+        this.m_onrowsdeleteDelegate = null;
+        this.m_onrowsinsertedDelegate = null;
+        this.m_oncellchangeDelegate = null;
+        this.m_onreadystatechangeDelegate = null;
+        this.m_onlayoutcompleteDelegate = null;
+        this.m_onpageDelegate = null;
+        this.m_onmouseenterDelegate = null;
+        this.m_onmouseleaveDelegate = null;
+        this.m_onactivateDelegate = null;
+        this.m_ondeactivateDelegate = null;
+        this.m_onbeforedeactivateDelegate = null;
+        this.m_onbeforeactivateDelegate = null;
+        this.m_onfocusinDelegate = null;
+        this.m_onfocusoutDelegate = null;
+        this.m_onmoveDelegate = null;
+        this.m_oncontrolselectDelegate = null;
+        this.m_onmovestartDelegate = null;
+        this.m_onmoveendDelegate = null;
+        this.m_onresizestartDelegate = null;
+        this.m_onresizeendDelegate = null;
+        this.m_onmousewheelDelegate = null;
+        this.m_onloadDelegate = null;
+        this.m_onerrorDelegate = null;
+        this.m_onhelpDelegate = null;
+        this.m_onclickDelegate = null;
+        this.m_ondblclickDelegate = null;
+        this.m_onkeypressDelegate = null;
+        this.m_onkeydownDelegate = null;
+        this.m_onkeyupDelegate = null;
+        this.m_onmouseoutDelegate = null;
+        this.m_onmouseoverDelegate = null;
+        this.m_onmousemoveDelegate = null;
+        this.m_onmousedownDelegate = null;
+        this.m_onmouseupDelegate = null;
+        this.m_onselectstartDelegate = null;
+        this.m_onfilterchangeDelegate = null;
+        this.m_ondragstartDelegate = null;
+        this.m_onbeforeupdateDelegate = null;
+        this.m_onafterupdateDelegate = null;
+        this.m_onerrorupdateDelegate = null;
+        this.m_onrowexitDelegate = null;
+        this.m_onrowenterDelegate = null;
+        this.m_ondatasetchangedDelegate = null;
+        this.m_ondataavailableDelegate = null;
+        this.m_ondatasetcompleteDelegate = null;
+        this.m_onlosecaptureDelegate = null;
+        this.m_onpropertychangeDelegate = null;
+        this.m_onscrollDelegate = null;
+        this.m_onfocusDelegate = null;
+        this.m_onblurDelegate = null;
+        this.m_onresizeDelegate = null;
+        this.m_ondragDelegate = null;
+        this.m_ondragendDelegate = null;
+        this.m_ondragenterDelegate = null;
+        this.m_ondragoverDelegate = null;
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.ObjectModel;
+
+namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+{
+    /// <summary>
+    /// Raises CollectionChanged after every insert, remove, replace and clear. It always passes
+    /// EventArgs.Empty, so listeners learn that the list changed but not how.
+    /// </summary>
+    internal class NotifyCollection<T> : Collection<T>
+    {
+        private EventHandler l;
+
+        public event EventHandler CollectionChanged
+        {
+            // Subscribing and unsubscribing lock on the instance, so concurrent handler changes
+            // are not lost.
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add { l += value; }
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove { l -= value; }
+        }
+
+        protected virtual void OnCollectionChanged(EventArgs e)
+        {
+            if (l != null)
+            {
+                l(this, e);
+            }
+        }
+
+        protected override void ClearItems()
+        {
+            // The base change happens first, so handlers already see the updated contents.
+            base.ClearItems();
+            OnCollectionChanged(EventArgs.Empty);
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            OnCollectionChanged(EventArgs.Empty);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            OnCollectionChanged(EventArgs.Empty);
+        }
+
+        protected override void SetItem(int index, T item)
+        {
+            base.SetItem(index, item);
+            OnCollectionChanged(EventArgs.Empty);
+        }
+    }
+}

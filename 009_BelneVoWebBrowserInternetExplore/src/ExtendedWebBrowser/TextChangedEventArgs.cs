@@ -1,0 +1,27 @@
+using System;
+
+namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+{
+    /// <summary>
+    /// Carries the text exactly as given, null included.
+    /// </summary>
+    public class TextChangedEventArgs : EventArgs
+    {
+        private string _text;
+
+        // Constructor.
+        public TextChangedEventArgs(string text)
+        {
+            this._text = text;
+        }
+
+        // The Text property.
+        public string Text
+        {
+            get
+            {
+                return _text;
+            }
+        }
+    }
+}
