@@ -24,6 +24,18 @@ namespace BelneVo.Utilities
                 .Distinct();
         }
 
+        /// <summary>
+        /// One new instance of every creatable type derived from T; with includeBaseType, of T itself
+        /// too when it is creatable.
+        /// </summary>
+        public static List<T> InstantiateAllTypesOf<T>(bool includeBaseType)
+        {
+            IEnumerable<Type> types = GetAllTypesOf(typeof(T), true);
+            if (includeBaseType && !typeof(T).IsAbstract && typeof(T).GetConstructor(Type.EmptyTypes) != null)
+                types = new[] { typeof(T) }.Concat(types);
+            return types.Select(t => (T)Activator.CreateInstance(t)).ToList();
+        }
+
         private static IEnumerable<Type> GetLoadableTypes(Assembly assembly)
         {
             try
