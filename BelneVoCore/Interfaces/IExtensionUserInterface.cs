@@ -1,0 +1,10 @@
+namespace BelneVo.Core.Interfaces
+{
+    /// <summary>
+    /// An extension that has its own dialog for editing its settings.
+    /// </summary>
+    public partial interface IExtensionUserInterface
+    {
+        bool ShowUserInterface();
+    }
+}

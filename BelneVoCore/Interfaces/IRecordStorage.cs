@@ -1,0 +1,12 @@
+using BelneVo.Core.Classes;
+
+namespace BelneVo.Core.Interfaces
+{
+    /// <summary>
+    /// Receives the result records a crawl produces.
+    /// </summary>
+    public partial interface IRecordStorage
+    {
+        void Add(ResultRecord record);
+    }
+}
