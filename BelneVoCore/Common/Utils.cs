@@ -244,7 +244,7 @@ namespace BelneVo.Core.Common
         /// </summary>
         public static string GetLogFolder()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BelneVo");
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "BelneVo");
         }
 
         /// <summary>
