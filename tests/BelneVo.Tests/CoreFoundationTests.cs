@@ -3,41 +3,18 @@ using System.IO;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Common;
 using BelneVo.Core.Configuration;
+using BelneVo.Core.Actions;
+using BelneVo.Core.Converters;
+using BelneVo.Core.Filters;
 using Xunit;
 
 namespace BelneVo.Tests
 {
-    public class TestFieldsAction : ActionBase
-    {
-        private FieldList _fields;
-
-        public TestFieldsAction()
-        {
-            Fields = new FieldList();
-        }
-
-        public FieldList Fields
-        {
-            get { return _fields; }
-            set { _fields = Own(value); }
-        }
-    }
-
-    public class TestFilter : Filter
-    {
-        public string Tag { get; set; }
-    }
-
-    public class TestConverter : Converter
-    {
-        public string Pattern { get; set; }
-    }
-
     public class CoreFoundationTests
     {
         private static string TempFile()
         {
-            return Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".SiteConfig");
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".SiteConfig");
         }
 
         [Fact]
@@ -47,9 +24,9 @@ namespace BelneVo.Tests
             var site = new Site { Name = "Site", Url = "http://localhost/" };
             config.Sites.Add(site);
             var page = new Page { Name = "List", Url = "http://localhost/list", IsStartPage = true };
-            var action = new TestFieldsAction();
-            var field = new Field { Name = "Title", Path = "/html/body/h1", RootFilter = new TestFilter { Tag = "h1" } };
-            field.Converters.Add(new TestConverter { Pattern = "\\d+" });
+            var action = new FieldParseAction();
+            var field = new Field { Name = "Title", Path = "/html/body/h1", RootFilter = new TagFilter { StartTag = "<h1>" } };
+            field.Converters.Add(new RegexConverter { Regex = "\\d+" });
             action.Fields.Add(field);
             page.Actions.Add(action);
             site.Pages.Add(page);
@@ -66,8 +43,8 @@ namespace BelneVo.Tests
 
             Assert.Equal(Utils.SerializeObject(config), Utils.SerializeObject(loaded));
             Assert.Equal("file://" + file, loadedUrl);
-            var loadedField = ((TestFieldsAction)loaded.Sites[0].Pages[0].Actions[0]).Fields[0];
-            Assert.Equal("h1", ((TestFilter)loadedField.RootFilter).Tag);
+            var loadedField = ((FieldParseAction)loaded.Sites[0].Pages[0].Actions[0]).Fields[0];
+            Assert.Equal("<h1>", ((TagFilter)loadedField.RootFilter).StartTag);
             Assert.Same(loaded.Sites[0].Pages[0], loadedField.FindParentOfType("Page"));
             Assert.Same(loaded.Sites[0].Pages, loaded.Sites[0].Pages[1].GetContainerList());
             Assert.False(loaded.Sites[0].Pages[1].Enabled);

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Specialized;
 using System.Linq;
+using BelneVo.Core;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Configuration;
+using BelneVo.Core.FilterBuilders;
 using BelneVo.Core.Plugins;
 
 namespace BelneVo.Designer.Controller
@@ -31,6 +34,36 @@ namespace BelneVo.Designer.Controller
 
         public DataSourceList DataSources { get; set; }
 
+        public BrowserContextMenuItemList BrowserContextMenuItems { get; set; }
+
+        public FilterBuilderList FilterBuilders { get; set; }
+
+        public StringCollection RecentFiles { get; set; }
+
+        public string BrowserClass { get; set; }
+
+        public string BrowserUrl { get; set; }
+
+        public string SiteConfigFileName { get; set; }
+
+        public string CrawlerConfigFileName { get; set; }
+
+        public string FocusedNodeId { get; set; }
+
+        public int MaxSampleValueLength { get; set; }
+
+        public bool UseWizard { get; set; }
+
+        public bool UseConverterCache { get; set; }
+
+        public bool UseCurrentWindowForNewWindow { get; set; }
+
+        public bool RemoteGui { get; set; }
+
+        public bool DeleteCrawlerLogs { get; set; }
+
+        public bool DeleteOutput { get; set; }
+
         public DesignerConfig()
         {
             BrowserPlugins = new BrowserPluginList();
@@ -41,6 +74,8 @@ namespace BelneVo.Designer.Controller
             Converters = new ConverterList();
             Waits = new WaitList();
             DataSources = new DataSourceList();
+            BrowserContextMenuItems = new BrowserContextMenuItemList();
+            FilterBuilders = new FilterBuilderList();
         }
 
 

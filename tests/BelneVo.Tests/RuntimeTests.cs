@@ -1,0 +1,128 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.Serialization;
+using System.Threading;
+using BelneVo.Core.Classes;
+using BelneVo.Core.Configuration;
+using BelneVo.Core.Crawler;
+using BelneVo.Core.Crawlers;
+using BelneVo.Core.JobStorages;
+using BelneVo.Core.Runtime;
+using BelneVo.Core.Runtime.ContextTypes;
+using BelneVo.Core.Runtime.Jobs;
+using BelneVo.Shared;
+using Xunit;
+
+namespace BelneVo.Tests
+{
+    [DataContract]
+    public class TestJob : Job
+    {
+        public TestJob()
+        {
+            ProcessorType = typeof(TestJobProcessor).FullName;
+        }
+    }
+
+    /// <summary>
+    /// Follows CrawlerJobProcessor: a job kind it knows becomes its executable job, another gives null.
+    /// </summary>
+    public class TestJobProcessor : JobProcessor
+    {
+        public readonly List<string> Steps = new List<string>();
+
+        public override ExecutableJob CreateExecutableJob(Job job)
+        {
+            Steps.Add("create " + job.GetType().Name);
+            return job is TestJob ? new TestExecutableJob(this, job) : null;
+        }
+    }
+
+    public class TestExecutableJob : ExecutableJob
+    {
+        public TestExecutableJob(JobProcessor jobProcessor, Job job) : base(jobProcessor, job)
+        {
+        }
+
+        public override bool Execute()
+        {
+            ((TestJobProcessor)JobProcessor).Steps.Add("execute " + Job.Id);
+            return true;
+        }
+    }
+
+    public class RuntimeTests
+    {
+        private static SiteConfig CreateSiteConfig()
+        {
+            var siteConfig = new SiteConfig();
+            var site = new Site { Url = "http://localhost/" };
+            site.Pages.Add(new Page { Name = "Start", Url = "http://localhost/", IsStartPage = true });
+            siteConfig.Sites.Add(site);
+            return siteConfig;
+        }
+
+        [Fact]
+        public void StoredJobsAreRunOnceByTheirProcessor()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            var storage = new FileJobStorage { Folder = folder };
+            string id = storage.StoreJob(new TestJob());
+            string unsupported = storage.StoreJob(new Job { ProcessorType = typeof(TestJobProcessor).FullName });
+            string other = storage.StoreJob(new Job { ProcessorType = "Other" });
+            var processor = new TestJobProcessor { Name = "Local", Storage = storage };
+            var processors = new JobProcessorList { processor };
+            Assert.True(processors.Init(new Context()));
+            processors.StartAll();
+            for (int i = 0; i < 100 && !File.Exists(Path.Combine(folder, unsupported + ".result")); i++)
+                Thread.Sleep(100);
+            processors["Local"].Stop();
+
+            Assert.Equal(new[] { "create TestJob", "execute " + id, "create Job" }, processor.Steps);
+            Assert.Contains("Succeeded", File.ReadAllText(Path.Combine(folder, id + ".result")));
+            Assert.Contains("Errors", File.ReadAllText(Path.Combine(folder, unsupported + ".result")));
+            Assert.True(File.Exists(Path.Combine(folder, other + ".job")));
+            Assert.Empty(Directory.GetFiles(folder, "*.run"));
+        }
+
+        [Fact]
+        public void RuntimeFactoryKeepsOneRuntime()
+        {
+            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
+            Assert.Same(runtime, RuntimeFactory.GetRuntime(new RuntimeConfiguration()));
+            Assert.Same(runtime, RuntimeFactory.GetRuntime());
+        }
+
+        [Fact]
+        public void SiteCrawlCreatesAndReleasesItsContext()
+        {
+            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
+            runtime.CrawlerConfig = new CrawlerConfig();
+            var events = new List<string>();
+            var released = new ManualResetEvent(false);
+            runtime.ContextManager.ContextCreated += (s, e) => events.Add("created " + (e.Context.Crawler is CrawlerBase));
+            runtime.ContextManager.ContextReleased += (s, e) => { events.Add("released"); released.Set(); };
+
+            runtime.CrawlSite(CreateSiteConfig().Sites[0]);
+
+            Assert.True(released.WaitOne(10000));
+            Assert.Equal(new[] { "created True", "released" }, events);
+        }
+
+        [Fact]
+        public void CrawlWithoutBrowserEndsAndReportsIt()
+        {
+            var crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() };
+            var context = new NewContext(CreateSiteConfig(), null).CreateContext();
+            bool ended = false;
+            crawler.CrawlPageEnd += (s, e) => ended = true;
+
+            Assert.True(crawler.Init(context));
+            Assert.Null(crawler.Browser);
+            Assert.False(crawler.CrawlPage(context, "Start", "http://localhost/", CrawlPageOptions.None));
+            Assert.True(ended);
+            Assert.Equal(CrawlerState.Error, crawler.State);
+        }
+    }
+}
