@@ -24,7 +24,8 @@ namespace BelneVo.Core.ConfigStorages
         public static readonly Dictionary<string, IConfigStorage> Storages = new Dictionary<string, IConfigStorage>(StringComparer.OrdinalIgnoreCase)
         {
             { "default", new FileConfigStorage() },
-            { "file", new FileConfigStorage() }
+            { "file", new FileConfigStorage() },
+            { "web", new WebConfigStorage() }
         };
 
         public static IConfigStorage Get(string nameOrUrl)

@@ -9,6 +9,7 @@ using BelneVo.Core.Crawler;
 using BelneVo.Core.Crawlers;
 using BelneVo.Core.Interfaces;
 using BelneVo.Core.Runtime.ContextTypes;
+using BelneVo.Core.Services;
 using BelneVo.Shared;
 using log4net;
 
@@ -32,7 +33,10 @@ namespace BelneVo.Core.Runtime
             SiteConfigManager = new SiteConfigManager(this);
             CrawlerConfigManager = new CrawlerConfigManager(this);
             ContextManager = new ContextManager();
+            CrawlerManagerService = new CrawlerManagerService(configuration.CrawlerManagerUrl);
         }
+
+        public CrawlerManagerService CrawlerManagerService { get; private set; }
 
         public RuntimeConfiguration Configuration { get; private set; }
         public SiteConfigManager SiteConfigManager { get; private set; }
