@@ -87,6 +87,11 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 			get { return new Ie8NodeCollection(null, OwnerDocument); }
 		}
 
+		public override IBrowserNodeCollection CreateCollection(IHTMLDOMChildrenCollection collection, IBrowserDocument ownerDocument)
+		{
+			throw new System.NotSupportedException();
+		}
+
 		/// <summary>
 		/// Indicates if node has attributes
 		/// </summary>

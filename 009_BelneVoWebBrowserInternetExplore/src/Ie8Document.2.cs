@@ -34,6 +34,26 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 			return new Ie8NodeCollection(collection, ownerDocument);
 		}
 
+		public override bool HasAttributes
+		{
+			get { throw new NotSupportedException(); }
+		}
+
+		public override IBrowserNamedNodeMap Attributes
+		{
+			get { throw new NotSupportedException(); }
+		}
+
+		public override IBrowserAttribute CreateAttribute(string namespaceUri, string qualifiedName)
+		{
+			throw new NotSupportedException();
+		}
+
+		public override IBrowserNodeCollection GetElementsByClassName(string classes)
+		{
+			throw new NotSupportedException();
+		}
+
 		/// <summary>
 		/// Collection of CSS preferred style sheets from document
 		/// </summary>

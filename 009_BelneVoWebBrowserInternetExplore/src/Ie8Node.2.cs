@@ -32,7 +32,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             {
                 // Only element nodes carry attributes; text, comment and other node types always
                 // report false.
-                if (NativeDomNode != null && NativeDomNode.nodeType == (int)NodeType.ELEMENT_NODE)
+                if (NativeDomNode != null && NativeDomNode.nodeType == (int)BrowserNodeType.Element)
                 {
                     // Nodes that do not expose the version 8 element interface are treated as
                     // having no attributes.
@@ -49,7 +49,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             {
                 // Returns null, not an empty map, for non-element nodes or nodes without the
                 // version 8 element interface.
-                if (NativeDomNode != null && NativeDomNode.nodeType == (int)NodeType.ELEMENT_NODE)
+                if (NativeDomNode != null && NativeDomNode.nodeType == (int)BrowserNodeType.Element)
                 {
                     var doc = NativeDomNode as IHTMLElement5;
                     if (doc != null)

@@ -2,6 +2,7 @@ using System;
 using log4net;
 using mshtml;
 using mshtml9;
+using IHTMLDOMNode = mshtml.IHTMLDOMNode;
 using BelneVo.WebBrowser.Base;
 using BelneVo.WebBrowser.InternetExplorer.Common;
 

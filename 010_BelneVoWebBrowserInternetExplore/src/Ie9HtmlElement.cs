@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using mshtml;
+using IHTMLElementCollection4 = mshtml9.IHTMLElementCollection4;
 using BelneVo.WebBrowser.Base;
 using BelneVo.WebBrowser.InternetExplorer.Common;
 

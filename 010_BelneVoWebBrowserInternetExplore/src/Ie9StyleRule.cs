@@ -81,6 +81,31 @@ namespace BelneVo.WebBrowser.InternetExplorer9
             }
         }
 
+        public IBrowserStyleSheet ParentStyleSheet
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public IBrowserStyleSheet ImportedStyleSheet
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public string ImportedHref
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public IBrowserMediaList ImportedMedia
+        {
+            get { throw new NotImplementedException(); }
+        }
+
+        public BrowserRuleType RuleType
+        {
+            get { throw new NotImplementedException(); }
+        }
+
         #endregion
     }
 }

@@ -71,6 +71,26 @@ namespace BelneVo.WebBrowser.InternetExplorer9
         #endregion
         #region public methods
 
+        public void Add(string rule)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        public void Insert(int index, string rule)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        public void RemoveAt(int index)
+        {
+            throw new System.NotImplementedException();
+        }
+
+        public void Clear()
+        {
+            throw new System.NotImplementedException();
+        }
+
         /// <summary>
         /// Returns an enumerator that iterates through the collection.
         /// </summary>

@@ -66,12 +66,59 @@ namespace mshtml
     public interface IHTMLEventObj
     {
         int button { get; }
+        object returnValue { get; set; }
         int screenX { get; }
         int screenY { get; }
+        IHTMLElement srcElement { get; }
     }
 
     public interface IHTMLEventObj2
     {
+        string propertyName { get; }
         IHTMLElement srcElement { get; }
+    }
+
+    // The document events a host sinks; the connection point is found by this GUID.
+    [System.Runtime.InteropServices.Guid("3050F613-98B5-11CF-BB82-00AA00BDCE0B")]
+    public interface HTMLDocumentEvents2
+    {
+        bool onbeforeactivate(IHTMLEventObj pEvtObj);
+        bool onbeforedeactivate(IHTMLEventObj pEvtObj);
+        bool onbeforeupdate(IHTMLEventObj pEvtObj);
+        bool onclick(IHTMLEventObj pEvtObj);
+        bool oncontextmenu(IHTMLEventObj pEvtObj);
+        bool oncontrolselect(IHTMLEventObj pEvtObj);
+        bool ondblclick(IHTMLEventObj pEvtObj);
+        bool ondragstart(IHTMLEventObj pEvtObj);
+        bool onerrorupdate(IHTMLEventObj pEvtObj);
+        bool onhelp(IHTMLEventObj pEvtObj);
+        bool onkeypress(IHTMLEventObj pEvtObj);
+        bool onmousewheel(IHTMLEventObj pEvtObj);
+        bool onrowexit(IHTMLEventObj pEvtObj);
+        bool onselectstart(IHTMLEventObj pEvtObj);
+        bool onstop(IHTMLEventObj pEvtObj);
+        void onactivate(IHTMLEventObj pEvtObj);
+        void onafterupdate(IHTMLEventObj pEvtObj);
+        void onbeforeeditfocus(IHTMLEventObj pEvtObj);
+        void oncellchange(IHTMLEventObj pEvtObj);
+        void ondataavailable(IHTMLEventObj pEvtObj);
+        void ondatasetchanged(IHTMLEventObj pEvtObj);
+        void ondatasetcomplete(IHTMLEventObj pEvtObj);
+        void ondeactivate(IHTMLEventObj pEvtObj);
+        void onfocusin(IHTMLEventObj pEvtObj);
+        void onfocusout(IHTMLEventObj pEvtObj);
+        void onkeydown(IHTMLEventObj pEvtObj);
+        void onkeyup(IHTMLEventObj pEvtObj);
+        void onmousedown(IHTMLEventObj pEvtObj);
+        void onmousemove(IHTMLEventObj pEvtObj);
+        void onmouseout(IHTMLEventObj pEvtObj);
+        void onmouseover(IHTMLEventObj pEvtObj);
+        void onmouseup(IHTMLEventObj pEvtObj);
+        void onpropertychange(IHTMLEventObj pEvtObj);
+        void onreadystatechange(IHTMLEventObj pEvtObj);
+        void onrowenter(IHTMLEventObj pEvtObj);
+        void onrowsdelete(IHTMLEventObj pEvtObj);
+        void onrowsinserted(IHTMLEventObj pEvtObj);
+        void onselectionchange(IHTMLEventObj pEvtObj);
     }
 }

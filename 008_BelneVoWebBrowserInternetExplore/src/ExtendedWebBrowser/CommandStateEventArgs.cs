@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
 {
     /// <summary>
     /// Event data carrying the set of browser commands that are available at the moment the event

@@ -1,7 +1,7 @@
 using System;
 using mshtml;
 
-namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
 {
     /// <summary>
     /// May describe a frame rather than the top-level page, so check IsMainDocument before treating
@@ -48,7 +48,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
         public ExtendedWebBrowserNavigateCompletedEventArgs(UnsafeNativeMethods.IWebBrowser2 webBrowser)
         {
             WebBrowser = webBrowser;
-            Document = IE8Utils.GetDocument(webBrowser);
+            Document = CommonIEUtils.GetDocument(webBrowser);
             Url = Document.url;
         }
 

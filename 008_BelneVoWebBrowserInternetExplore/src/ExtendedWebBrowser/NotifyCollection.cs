@@ -1,7 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 
-namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
 {
     /// <summary>
     /// Raises CollectionChanged after every insert, remove, replace and clear. It always passes

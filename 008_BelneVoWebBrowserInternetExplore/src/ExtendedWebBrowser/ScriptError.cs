@@ -1,6 +1,6 @@
 using System;
 
-namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
 {
     /// <summary>
     /// Contains ScriptError values. 

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using mshtml;
 
-namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
+namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
 {
     public class FrameTreeNode
     {
@@ -13,9 +13,9 @@ namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
         public IHTMLDocument Document;
 
         WebBrowserDhtmlEvents _eventHandler;
-        IE8WebBrowser _webBrowserControl;
+        CommonIEWebBrowser _webBrowserControl;
 
-        public FrameTreeNode(FrameTreeNode parent, IHTMLDocument document, UnsafeNativeMethods.IWebBrowser2 webBrowser, IE8WebBrowser webBrowserControl)
+        public FrameTreeNode(FrameTreeNode parent, IHTMLDocument document, UnsafeNativeMethods.IWebBrowser2 webBrowser, CommonIEWebBrowser webBrowserControl)
         {
             Children = new List<FrameTreeNode>();
             Parent = parent;
@@ -26,12 +26,20 @@ namespace BelneVo.WebBrowser.InternetExplorer8.ExtendedWebBrowser
 
         /// <summary>
         /// Creates a new event handler for this frame's document and attaches it to that document's
-        /// events.
+        /// events. Returns false if the document has no events to attach to.
         /// </summary>
-        public void Advise()
+        public bool Advise()
         {
             _eventHandler = new WebBrowserDhtmlEvents(_webBrowserControl, Document);
-            _eventHandler.Advise();
+            try
+            {
+                _eventHandler.Advise();
+            }
+            catch (System.Exception)
+            {
+                return false;
+            }
+            return true;
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using log4net;
 using mshtml;
 using BelneVo.WebBrowser.Base;
 
-namespace BelneVo.WebBrowser.InternetExplorer8
+namespace BelneVo.WebBrowser.InternetExplorer.Common
 {
     /// <summary>
     /// COM event sink for a document's HTMLDocumentEvents2. Events arrive only between Advise and
@@ -13,12 +13,23 @@ namespace BelneVo.WebBrowser.InternetExplorer8
     internal class WebBrowserDhtmlEvents : HTMLDocumentEvents2
     {
         private static readonly ILog Log = LogManager.GetLogger(typeof(WebBrowserDhtmlEvents));
-        private readonly IE8WebBrowser _browser;
+        private readonly CommonIEWebBrowser _browser;
         private readonly IHTMLDocument _document;
         private int _cookie;
         private UCOMIConnectionPoint _icp;
 
-        public WebBrowserDhtmlEvents(IE8WebBrowser browser, IHTMLDocument document)
+        /// <summary>
+        /// The click counts passed with the mouse events.
+        /// </summary>
+        private static class MouseEventArgs
+        {
+            internal static class ScrollActionList
+            {
+                internal const int None = 0, Down = 1;
+            }
+        }
+
+        public WebBrowserDhtmlEvents(CommonIEWebBrowser browser, IHTMLDocument document)
         {
             _browser = browser;
             _document = document;
@@ -219,7 +230,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
                 return;
             // Reported as a modification with empty old and new values, because the event carries
             // only the property name.
-            _browser.OnDomAttrModified(IE8Node.Create(e.srcElement as IHTMLDOMNode, _browser.Document as IE8Document), ev.propertyName, AttrChange.Modification, "", "");
+            _browser.OnDomAttrModified(_browser.CreateNode(e.srcElement, _browser.Document), ev.propertyName, AttrChange.Modification, "", "");
         }
 
         public void onreadystatechange(IHTMLEventObj e)
