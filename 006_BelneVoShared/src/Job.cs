@@ -58,6 +58,7 @@ namespace BelneVo.Shared
 
         public Job()
         {            
+            Context = new JobContext();
         }
 
         public Job(long clientId)

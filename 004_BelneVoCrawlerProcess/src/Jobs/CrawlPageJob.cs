@@ -1,5 +1,6 @@
 using System;
 using log4net;
+using BelneVo.Core.Classes;
 using BelneVo.Core.Common;
 using BelneVo.Core.Configuration;
 using BelneVo.Core.Runtime;
