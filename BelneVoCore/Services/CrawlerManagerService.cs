@@ -95,7 +95,8 @@ namespace BelneVo.Core.Services
             }
             catch (Exception ex)
             {
-                Log.Error("Crawler manager at " + Url + ": " + ex.Message, ex);
+                // Workers poll the service every second, so a server that is down is logged in one line.
+                Log.Error("Crawler manager at " + Url + ": " + ex.Message);
                 factory.Abort();
                 return default(T);
             }
