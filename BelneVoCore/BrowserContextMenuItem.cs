@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using BelneVo.Core.Interfaces;
+using BelneVo.Core.Runtime;
 using BelneVo.WebBrowser.Base;
 
 namespace BelneVo.Core
@@ -19,12 +21,32 @@ namespace BelneVo.Core
         [XmlIgnore]
         public BrowserContextMenuItemList List { get; set; }
 
+        /// <summary>
+        /// The designer the item acts on: the runtime's.
+        /// </summary>
+        protected IDesigner Designer
+        {
+            get { return RuntimeFactory.GetRuntime().Designer; }
+        }
+
         public abstract void OnContextMenu(BrowserMouseEventArgs e, ContextMenuStrip contextMenu);
     }
 
     [Serializable]
     public partial class BrowserContextMenuItemList : List<BrowserContextMenuItem>
     {
+        /// <summary>
+        /// Lets each item add its entries for the element under the cursor.
+        /// </summary>
+        public void BuildMenu(Context context, BrowserMouseEventArgs e, ContextMenuStrip contextMenu)
+        {
+            foreach (BrowserContextMenuItem item in this)
+            {
+                item.List = this;
+                item.OnContextMenu(e, contextMenu);
+            }
+        }
+
         /// <summary>
         /// The menu's submenu with the given text; it is added when there is none yet.
         /// </summary>

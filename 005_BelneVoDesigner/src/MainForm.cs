@@ -171,7 +171,7 @@ namespace BelneVo.Designer
       _designer.TreeControl.Clear();
       DesignerRuntime.Runtime.SiteConfigManager.New();
       InitSiteConfig();
-      Uri url = _designer.CurrentBrowser.Url;
+      Uri url = _designer.CurrentBrowser?.Url;
       if (url != null && !url.Host.ToLower().Contains("belnevo.com"))
       {
         _designer.AddPage();

@@ -13,6 +13,8 @@ namespace BelneVo.Shared
         [EnumMember]
         None = 0,
         [EnumMember]
-        ReCrawl = 1
+        ReCrawl = 1,
+        [EnumMember]
+        KeepDocumentLoaded = 2
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using BelneVo.Core.Interfaces;
+using BelneVo.Core.Runtime;
 using BelneVo.Utilities;
 
 namespace BelneVo.Core.Classes
@@ -22,6 +24,18 @@ namespace BelneVo.Core.Classes
         protected static Type[] GetTypesOf(Type baseType)
         {
             return ReflectionUtils.GetAllTypesOf(baseType, true).ToArray();
+        }
+
+        /// <summary>
+        /// Shows the extension's own settings dialog; null when it has none.
+        /// </summary>
+        public bool? ShowUserInterface(Context context)
+        {
+            var ui = this as IExtensionUserInterface;
+            if (ui == null)
+                return null;
+            ui.InitUserInterface(context);
+            return ui.ShowUserInterface();
         }
     }
 

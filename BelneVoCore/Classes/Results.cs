@@ -6,6 +6,7 @@ using System.Xml.Serialization;
 using BelneVo.Core.Common;
 using BelneVo.Core.Events;
 using BelneVo.Core.Interfaces;
+using BelneVo.Core.Runtime;
 using BelneVo.Utilities;
 using BelneVo.WebBrowser.Base;
 
@@ -58,7 +59,7 @@ namespace BelneVo.Core.Classes
         /// <summary>
         /// Announces the records kept so far, then drops them.
         /// </summary>
-        public void Flush()
+        public void Flush(Context context)
         {
             ResultRecordsFlushing.Raise(this, new ResultRecordsFlushingEventArgs(Records));
             Records = new ResultRecordList();

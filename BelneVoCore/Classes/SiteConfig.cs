@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using BelneVo.Core.Common;
 using BelneVo.Core.Interfaces;
@@ -59,6 +60,16 @@ namespace BelneVo.Core.Classes
         {
             foreach (var p in Pages)
                 p.IsStartPage = p == page;
+        }
+
+        /// <summary>
+        /// Deletes the records files the site's crawls wrote (named after the site, in the
+        /// program's folder).
+        /// </summary>
+        public void DeleteOutput()
+        {
+            foreach (string file in Directory.GetFiles(Utils.GetFolder(), Name + "*.Records.xml"))
+                File.Delete(file);
         }
     }
 

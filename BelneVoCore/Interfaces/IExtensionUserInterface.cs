@@ -1,3 +1,5 @@
+using BelneVo.Core.Runtime;
+
 namespace BelneVo.Core.Interfaces
 {
     /// <summary>
@@ -5,6 +7,8 @@ namespace BelneVo.Core.Interfaces
     /// </summary>
     public partial interface IExtensionUserInterface
     {
+        void InitUserInterface(Context context);
+
         bool ShowUserInterface();
     }
 }

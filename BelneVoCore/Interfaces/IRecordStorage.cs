@@ -1,4 +1,5 @@
 using BelneVo.Core.Classes;
+using BelneVo.Core.Runtime;
 
 namespace BelneVo.Core.Interfaces
 {
@@ -8,5 +9,7 @@ namespace BelneVo.Core.Interfaces
     public partial interface IRecordStorage
     {
         void Add(ResultRecord record);
+
+        void Flush(Context context);
     }
 }

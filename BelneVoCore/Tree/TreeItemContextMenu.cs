@@ -30,7 +30,9 @@ namespace BelneVo.Core.Tree
             var collection = item as CollectionTreeItem;
             if (collection != null && collection.AbstractObjectType != null)
             {
-                foreach (Type type in ReflectionUtils.GetAllTypesOf(collection.AbstractObjectType, true))
+                Type itemType = collection.AbstractObjectType;
+                var itemTypes = itemType.IsAbstract ? new Type[0] : new[] { itemType };
+                foreach (Type type in itemTypes.Concat(ReflectionUtils.GetAllTypesOf(itemType, true)))
                 {
                     Type newType = type;
                     AddButton(panel, "Add " + Utils.GetDisplayName(type), () => ((IList)collection.AbstractObject).Add(Activator.CreateInstance(newType)));

@@ -23,12 +23,13 @@ namespace BelneVo.Controls.CodeEditor
         public IMacroEditor MacroEditor { get; set; }
 
         /// <summary>
-        /// Opens the first, empty, tab.
+        /// Opens the first, empty, tab and shows the form in the control that holds it.
         /// </summary>
         public void Init()
         {
             _tabs.TabPages.Clear();
             AddTab("Macro");
+            Visible = true;
         }
 
         private TextBox AddTab(string text)

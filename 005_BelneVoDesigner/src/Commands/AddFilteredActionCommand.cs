@@ -1,6 +1,7 @@
 using BelneVo.Core.Actions;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Interfaces;
+using BelneVo.Core.Tree;
 using BelneVo.WebBrowser.Base;
 
 namespace BelneVo.Designer.Commands
@@ -30,6 +31,33 @@ namespace BelneVo.Designer.Commands
       _element = element;
       _filter = filter;
       _check = check;
+    }
+
+    /// <summary>
+    /// Adds a T for the filter (or, with none given, a filter made from the element) to the
+    /// current page, creating a page when none is selected, and focuses it in the tree. With check
+    /// set, nothing is added when the page already has an action for that filter.
+    /// </summary>
+    protected override void ExecuteCore()
+    {
+      var page = Designer.GetPage();
+      if (page == null)
+        page = Designer.AddPage();
+      if (page == null)
+        return;
+
+      var filter = _filter ?? Filter.Create(_element);
+      if (_check && page.Actions.FindByFilter(filter) != null)
+        return;
+
+      _action = Designer.Configuration.CreateAction<T>();
+      _action.RootFilter = filter;
+      _actionList = page.Actions;
+      _actionList.Add(_action);
+      TreeItem treeItem = Designer.TreeControl.GetAbstractObjectTreeItem(_action);
+      Designer.TreeControl.FocusNode(treeItem);
+
+      Result = true;
     }
 
     /// <summary>

@@ -4,7 +4,8 @@ using BelneVo.Core.Interfaces;
 namespace BelneVo.Designer.Commands
 {
   /// <summary>
-  /// Command that records what undo needs to put a node back at its position in its container list.
+  /// Command that removes a node from its container list, recording what undo needs to put it back at
+  /// its position.
   /// </summary>
   public sealed class RemoveCollectionItemCommand : DesignerCommand
   {
@@ -33,6 +34,7 @@ namespace BelneVo.Designer.Commands
       _list = _abstractNode.GetContainerList();
       // The index is taken before any removal so Insert restores the original order.
       _position = _list.IndexOf(_abstractNode);
+      _list.Remove(_abstractNode);
     }
 
     protected override void UnExecuteCore()

@@ -1255,6 +1255,11 @@ namespace BelneVo.Designer.Controller
       var cmd = new PasteCommand(this);
       this.ExecuteCommand(cmd);
     }
+    public void Remove()
+    {
+      var cmd = new RemoveCollectionItemCommand(this, TreeControl.FocusedNode.AbstractObject as AbstractNode);
+      this.ExecuteCommand(cmd);
+    }
 
     public bool CanPaste()
     {

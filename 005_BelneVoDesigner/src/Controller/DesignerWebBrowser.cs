@@ -404,11 +404,12 @@ namespace BelneVo.Designer.Controller
 		{
 			get
 			{ 
-				return WebBrowser.IsWebBrowserContextMenuEnabled;
+				return WebBrowser != null && WebBrowser.IsWebBrowserContextMenuEnabled;
 			}
 			set
 			{
-				WebBrowser.IsWebBrowserContextMenuEnabled = value;
+				if (WebBrowser != null)
+					WebBrowser.IsWebBrowserContextMenuEnabled = value;
 			}
 		}
 
@@ -649,6 +650,10 @@ namespace BelneVo.Designer.Controller
 			Designer = designer;
 
 			CreateWebBrowser(Designer.Configuration.BrowserClass);
+
+			// Without an engine there is no page for the plugins and modes to act on.
+			if (WebBrowser == null)
+				return;
 
 			BrowserPlugins.Init(Designer.PluginContext, this);
 

@@ -61,7 +61,7 @@ namespace BelneVo.Designer.FormPlugins
 		private void Navigate(string url)
 		{
 			Log.Info("Navigate " + url);
-			webBrowserContainer.CurrentBrowser().Navigate(url);
+			webBrowserContainer.CurrentBrowser()?.Navigate(url);
 		}
 
 		private void ToolStripTextBox_Url_KeyDown(object sender, KeyEventArgs e)

@@ -43,7 +43,7 @@ namespace BelneVo.Designer.Modes
 		{
 			if (ClickedElements.Count == 0) return;
 			var elements = ClickedElements.ConvertAll(d => d.HtmlElement);
-			var filter = Designer.BuildAndSelectFilter(Designer.Context, elements);
+			var filter = Designer.BuildAndSelectFilter(Designer.Context, elements, null, true, false);
 			// No filter chosen means no action. Otherwise a LinkAction is added for the links the
 			// filter matches.
 			if (filter == null) return;

@@ -28,7 +28,7 @@ namespace BelneVo.Designer.Modes
 		{
 			if (ClickedElements.Count == 0) return;
 			var elements = ClickedElements.ConvertAll(d => d.HtmlElement);
-			var filter = Designer.BuildAndSelectFilter(Designer.Context, elements);
+			var filter = Designer.BuildAndSelectFilter(Designer.Context, elements, null, true, false);
 			if (filter == null) return;
 			Designer.HighlightFilterNode(filter);
 			// Reuses the existing parse action and creates one only when none exists.

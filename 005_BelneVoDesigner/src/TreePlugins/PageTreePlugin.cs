@@ -5,7 +5,7 @@ using BelneVo.Core.Common;
 using BelneVo.Core.Interfaces;
 using BelneVo.Core.Plugins;
 using BelneVo.Core.Tree;
-using BelneVo.Designer.Controller.Mode;
+using static BelneVo.Designer.Controller.Mode;
 
 namespace BelneVo.Designer.TreePlugins
 {

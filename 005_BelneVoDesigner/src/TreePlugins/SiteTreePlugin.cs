@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Plugins;
 using BelneVo.Core.Tree;
-using BelneVo.Designer.Controller.Mode;
+using static BelneVo.Designer.Controller.Mode;
 
 namespace BelneVo.Designer.TreePlugins
 {

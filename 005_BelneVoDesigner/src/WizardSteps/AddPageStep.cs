@@ -7,7 +7,7 @@ using BelneVo.Core.Classes;
 using BelneVo.Core.Common;
 using BelneVo.Core.Controls;
 using BelneVo.Core.Interfaces;
-using BelneVo.Designer.Controller.Mode;
+using static BelneVo.Designer.Controller.Mode;
 using BelneVo.Designer.Controls;
 
 namespace BelneVo.Designer.WizardSteps

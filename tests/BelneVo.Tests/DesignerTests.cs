@@ -1,0 +1,144 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BelneVo.Controls.Tree;
+using BelneVo.Core.Actions;
+using BelneVo.Core.Classes;
+using BelneVo.Core.Common;
+using BelneVo.Core.Configuration;
+using BelneVo.Core.Filters;
+using BelneVo.Core.Interfaces;
+using BelneVo.Core.Runtime;
+using BelneVo.Designer;
+using BelneVo.Designer.Controller;
+using BelneVo.Designer.FormPlugins;
+using Xunit;
+
+namespace BelneVo.Tests
+{
+    /// <summary>The designer's jobs that need no page, with the designer, its tree and the runtime's site
+    /// configuration joined as DesignerRuntime joins them, and the tree's menu as the Context menu panel shows it.</summary>
+    public class DesignerTests
+    {
+        static readonly string Data = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
+        readonly string _file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".SiteConfig");
+        readonly IRuntime _runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
+        readonly Designer.Controller.Designer _designer;
+
+        public DesignerTests()
+        {
+            _designer = new Designer.Controller.Designer(_runtime, new DesignerConfig()) { TreeControl = new ConfigTreeControl() };
+            _runtime.Designer = _designer;
+            _runtime.SiteConfigManager.New();
+            Loaded();
+        }
+
+        void Loaded()
+        {
+            _designer.InitSiteConfig(_runtime.SiteConfigManager.Config);
+            _designer.CreateTree(Path.Combine(Data, "Designer.TreeConfig"));
+        }
+
+        SiteConfig Config => _designer.Context.SiteConfig;
+
+        void Menu(object node, string text)
+        {
+            var item = _designer.TreeControl.GetAbstractObjectTreeItem(node);
+            _designer.TreeControl.FocusNode(item);
+            var panel = new Panel();
+            item.ContextMenu.Show(panel, _designer.TreeControl, item, node, _designer.TreeConfig.GlobalContextMenus);
+            panel.Controls[0].Controls.OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        void AddSiteWithPages(int pages)
+        {
+            Menu(Config.Sites, "Add Site");
+            for (int i = 0; i < pages; i++)
+                Menu(Config.Sites[0].Pages, "Add Page");
+        }
+
+        [Fact]
+        public void SiteBuiltInTreeIsSavedAndLoadedBack()
+        {
+            AddSiteWithPages(1);
+            Config.Sites[0].Pages[0].Name = "Home";
+            _runtime.SiteConfigManager.UpdateConfig(Config);
+            Assert.Equal(_file, _runtime.SiteConfigManager.Save(_file));
+            _runtime.SiteConfigManager.New();
+            Loaded();
+            Assert.Empty(Config.Sites);
+            _runtime.SiteConfigManager.Load(_file);
+            Loaded();
+            Assert.Equal("Home", Config.Sites.Single().Pages.Single().Name);
+            File.Delete(_file);
+        }
+
+        [Fact]
+        public void RemovedPageComesBackOnUndo()
+        {
+            AddSiteWithPages(2);
+            var pages = Config.Sites[0].Pages;
+            string id = pages[1].Id;
+            Menu(pages[1], "Remove");
+            Assert.Single(pages);
+            Menu(pages[0], "Undo");
+            Assert.Equal(id, pages[1].Id);
+        }
+
+        [Fact]
+        public void FilteredActionIsAddedToThePageAndUndone()
+        {
+            AddSiteWithPages(1);
+            var page = Config.Sites[0].Pages[0];
+            _designer.TreeControl.FocusNode(_designer.TreeControl.GetAbstractObjectTreeItem(page));
+            var action = _designer.AddFilteredAction<LinkAction>(null, new TagFilter(), false);
+            Assert.Same(action, page.Actions.Single());
+            _designer.Undo();
+            Assert.Empty(page.Actions);
+        }
+
+        [Fact]
+        public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
+        {
+            _runtime.SiteConfigManager.UpdateConfig(Config);
+            _runtime.SiteConfigManager.Save(_file);
+            _designer.Configuration.RecentFiles = new System.Collections.Specialized.StringCollection();
+            using (var form = new MainForm())
+            {
+                form.DesignerRuntime.Runtime = _runtime;
+                form.DesignerRuntime.Designer = _designer;
+                SplashForm.Display();
+                _runtime.SiteConfigManager.Load(_file);
+                form.InitSiteConfig();
+                form.InitSiteConfig();
+            }
+            string settings = Path.ChangeExtension(_file, ".DesignerConfig");
+            new DesignerConfigManager(null) { Config = _designer.Configuration }.Save(settings);
+            var loaded = new DesignerConfigManager(null).Load(settings);
+            Assert.Equal(new[] { _file }, loaded.RecentFiles.Cast<string>());
+            Assert.Equal(_file, loaded.SiteConfigFileName);
+            File.Delete(_file);
+            File.Delete(settings);
+        }
+
+        [Fact]
+        public void ShippedDesignerConfigGivesThePanelsAndTreePlugins()
+        {
+            var config = new DesignerConfigManager(null).Load(Path.Combine(Data, "Default.DesignerConfig"));
+            Assert.Equal(15, config.FormPlugins.Count);
+            Assert.Equal(7, config.FormPlugins.OfType<ConfigTreeFormPlugin>().Single().TreePlugins.Count);
+            Assert.Equal(9, config.BrowserPlugins.Count);
+        }
+
+        [Fact]
+        public void BrowserThatCannotBeCreatedLeavesNoTab()
+        {
+            _designer.Configuration.BrowserClass = Utils.Ie9BrowserClass;
+            var container = new DesignerWebBrowserContainer { Designer = _designer };
+            Assert.Null(container.CreateBrowser());
+            Assert.Null(container.CurrentBrowser());
+        }
+    }
+}
