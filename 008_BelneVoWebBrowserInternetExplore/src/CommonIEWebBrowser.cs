@@ -373,7 +373,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 				option =  WebBrowserRefreshOption.Normal;
 			} else if (flag == BrowserLoadFlag.IfExpired) {
 				option =  WebBrowserRefreshOption.IfExpired;
-			} else if (flag == BrowserLoadFlag.Completely) {
+			} else if (flag == BrowserLoadFlag.Completely || flag == BrowserLoadFlag.IgnoreCache) {
 				option =  WebBrowserRefreshOption.Completely;
 			} else {
 				throw new NotImplementedException("Unknown flag " + flag);
