@@ -468,7 +468,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                 bool highlighted = HighlightManager.Instance.IsElementHighlighted(this, typeof (OverlayHighlight));
                 // Only attaches and shows a highlight when none of this kind is present; assigning
                 // a new highlight while one is shown does nothing, and null removes the existing
-                // one.
+                // one and the element's outline (a mode outlines clicked elements through this).
                 if (!highlighted && value != null)
                 {
                     value.Element = this;
@@ -476,9 +476,10 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                     return;
                 }
 
-                if (highlighted && value == null)
+                if (value == null)
                 {
                     HighlightManager.Instance.Remove(this, typeof(OverlayHighlight));
+                    HighlightManager.Instance.Remove(this, typeof(OutlineHighlight));
                 }
             }
         }

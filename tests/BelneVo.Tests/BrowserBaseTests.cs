@@ -67,13 +67,16 @@ namespace BelneVo.Tests
         }
 
         [Fact]
-        public void OutlineMovesToTheLastElementAndRestoresTheStyleItReplaced()
+        public void OutlineReplacesTheElementsOwnAndRestoresTheStyleItReplaced()
         {
             var (doc, a, b) = Page();
             var manager = new HighlightManager();
             a.SetStyle("outline", "1px dotted red");
             OutlineHighlight.Create(a, "#008000").Show();
             OutlineHighlight.Create(b, "#008000").Show();
+            OutlineHighlight.Create(a, "#800000").Show();
+            Assert.Equal("2px solid #800000", a.Style["outline"]);
+            manager.Remove(a, typeof(OutlineHighlight));
 
             Assert.Equal("1px dotted red", a.Style["outline"]);
             Assert.False(manager.IsElementHighlighted(a, typeof(OutlineHighlight)));

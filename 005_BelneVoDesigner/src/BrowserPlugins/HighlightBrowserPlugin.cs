@@ -12,6 +12,8 @@ namespace BelneVo.Designer.BrowserPlugins
 	[Serializable]
 	public sealed class HighlightBrowserPlugin : BrowserPlugin
 	{
+		private HighlightBase _outline;
+
 		public override void OnMouseOver(object sender, BrowserMouseEventArgs e)
 		{
 			IBrowserElement element = e.Element;
@@ -25,7 +27,9 @@ namespace BelneVo.Designer.BrowserPlugins
 
 			if (Designer.Controller.Mode.Current.IsDesign)
 			{
-				element.Outline = OutlineHighlight.Create(element, "#008000");
+				// The previous hover outline goes, unless a clicked element's outline replaced it.
+				if (_outline != null && _outline.Element.Outline == _outline) _outline.Element.Outline = null;
+				element.Outline = _outline = OutlineHighlight.Create(element, "#008000");
 			}
 		}
 

@@ -60,11 +60,6 @@ namespace BelneVo.WebBrowser.Base
             if (highlight != null) Remove(highlight);
         }
 
-        internal void RemoveAll(Type highlightType)
-        {
-            foreach (var highlight in _highlights.FindAll(h => h.GetType() == highlightType)) Remove(highlight);
-        }
-
         private void Remove(HighlightBase highlight)
         {
             _highlights.Remove(highlight);

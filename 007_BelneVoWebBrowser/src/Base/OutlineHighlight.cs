@@ -3,9 +3,8 @@ using System.Collections.Generic;
 namespace BelneVo.WebBrowser.Base
 {
     /// <summary>
-    /// Draws an outline around the element through its style. One outline is shown at a time:
-    /// showing it on an element takes it off the element that had it (callers set an outline on
-    /// each element the mouse moves over and never take it off).
+    /// Draws an outline around the element through its style. An element has one outline at a
+    /// time: showing one takes off the outline the element had; other elements keep theirs.
     /// </summary>
     public class OutlineHighlight : HighlightBase
     {
@@ -18,7 +17,7 @@ namespace BelneVo.WebBrowser.Base
 
         public override void Show()
         {
-            HighlightManager.Instance.RemoveAll(typeof(OutlineHighlight));
+            HighlightManager.Instance.Remove(Element, typeof(OutlineHighlight));
             base.Show();
         }
 
