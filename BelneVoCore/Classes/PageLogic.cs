@@ -160,7 +160,7 @@ namespace BelneVo.Core.Classes
                 return null;
             var builder = new TagFilterBuilder();
             var document = elements[0].OwnerDocument;
-            var filters = builder.BuildFiltersFromElements(elements, document == null ? null : document.DocumentElement);
+            var filters = builder.BuildFiltersFromElements(elements, document == null ? null : document.DocumentElement, false);
             return new Field
             {
                 Multiple = true,

@@ -133,5 +133,12 @@ namespace BelneVo.Tests
             Assert.Equal("second", _input.Value);
             Assert.Same(page.Actions[0], page.Actions.FindByFilter(Filter.Create(_input)));
         }
+
+        [Fact]
+        public void MultipleFieldGetsTheFilterThatMatchesAllItsSamples()
+        {
+            var field = Field.Create(new List<IBrowserElement> { _li1, _li2 });
+            Assert.Equal(new[] { _li1, _li2, _li3 }, field.RootFilter.SelectAllElements(_ctx));
+        }
     }
 }
