@@ -14,10 +14,10 @@ using BelneVo.WebBrowser.Base;
 namespace BelneVo.Core.Classes
 {
     /// <summary>
-    /// Page logic of the filters: a filter selects elements below a root (the context's document
-    /// or an element); its child filters, when it has any, then select below each of them. A run
-    /// leaves its error (nothing could be selected) or warning (nothing was found) for the
-    /// property grid.
+    /// Page logic of the filters: a filter selects elements below a root (the context's document,
+    /// or the frame document there that its DocumentSelector selects, or an element); its child
+    /// filters, when it has any, then select below each of them. A run leaves its error (nothing
+    /// could be selected) or warning (nothing was found) for the property grid.
     /// </summary>
     public abstract partial class Filter : IExtensionWithErrorSupport
     {
@@ -68,13 +68,14 @@ namespace BelneVo.Core.Classes
         public List<IBrowserElement> SelectAllElements(Context context)
         {
             Context = context;
-            if (context == null || context.Document == null)
+            var document = context == null ? null : DocumentSelector == null ? context.Document : DocumentSelector.Select(context.Document);
+            if (document == null)
             {
                 Warning = null;
                 Error = "No document to filter";
                 return new List<IBrowserElement>();
             }
-            return SelectAllElementsIn(context.Document);
+            return SelectAllElementsIn(document);
         }
 
         public List<IBrowserElement> SelectAllElementsInElement(IBrowserElement element)

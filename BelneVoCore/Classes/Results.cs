@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using BelneVo.Core.Common;
@@ -110,6 +111,17 @@ namespace BelneVo.Core.Classes
                 return null;
             var url = element.OwnerDocument.Url;
             return new DocumentSelector { Url = withQuery ? url.ToString() : url.GetLeftPart(UriPartial.Path) };
+        }
+
+        /// <summary>
+        /// The document, or the first document in its frames (at any depth), whose URL this selects
+        /// (with or without its query); null when none is.
+        /// </summary>
+        public IBrowserDocument Select(IBrowserDocument document)
+        {
+            if (document == null || Url == document.Url.ToString() || Url == document.Url.GetLeftPart(UriPartial.Path))
+                return document;
+            return document.Frames.Select(f => Select(f.Document)).FirstOrDefault(d => d != null);
         }
     }
 }

@@ -147,6 +147,13 @@ namespace BelneVo.Tests
         public Image Render() => throw No;
     }
 
+    // An iframe element holding its own document; the document it is in lists it in Frames.
+    public class FakeFrame : FakeElement, IBrowserHtmlFrameBase
+    {
+        public FakeFrame(FakeDocument document) : base("iframe") { Document = document; }
+        public IBrowserDocument Document { get; }
+    }
+
     public class FakeDocument : FakeNode, IBrowserDocument
     {
         public FakeDocument(string url = "http://localhost/") : base("#document", 9) { Url = new Uri(url); IsMain = true; }
@@ -177,7 +184,7 @@ namespace BelneVo.Tests
         public bool IsMain { get; set; }
 
         public IBrowserStyleSheetCollection StyleSheets => throw No;
-        public IBrowserFrameCollection Frames => throw No;
+        public IBrowserFrameCollection Frames => new FakeFrameList(DescendantElements().OfType<IBrowserHtmlFrameBase>());
         public IBrowserNode ImportNode(IBrowserNode node, bool deep) => throw No;
         public bool IsSupported(string feature, string version) => false;
         public IBrowserElement ElementFromPoint(int x, int y) => throw No;
@@ -197,5 +204,10 @@ namespace BelneVo.Tests
     {
         public FakeElementList(IEnumerable<IBrowserElement> elements) : base(elements) { }
         public IBrowserElement this[string name] => this.FirstOrDefault(e => e.Id == name || e.GetAttribute("name") == name);
+    }
+
+    public class FakeFrameList : List<IBrowserHtmlFrameBase>, IBrowserFrameCollection
+    {
+        public FakeFrameList(IEnumerable<IBrowserHtmlFrameBase> frames) : base(frames) { }
     }
 }

@@ -140,5 +140,17 @@ namespace BelneVo.Tests
             var field = Field.Create(new List<IBrowserElement> { _li1, _li2 });
             Assert.Equal(new[] { _li1, _li2, _li3 }, field.RootFilter.SelectAllElements(_ctx));
         }
+
+        [Fact]
+        public void FilterWithDocumentSelectorRunsInTheFrameDocumentItSelects()
+        {
+            var frame = new FakeDocument("http://shop.test/frame?p=2");
+            var li = Li("item", "Price: 5 EUR");
+            frame.Add(new FakeElement("html").Add(new FakeElement("body").Add(new FakeElement("ul").Add(li))));
+            _doc.Body.AppendChild(new FakeFrame(frame));
+            var filter = TagFilter.Create(_ctx, "<li class=\"item\">");
+            filter.DocumentSelector = DocumentSelector.CreateFromElement(li, false);
+            Assert.Equal(new[] { li }, filter.SelectAllElements(_ctx));
+        }
     }
 }
