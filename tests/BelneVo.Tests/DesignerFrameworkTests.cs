@@ -12,6 +12,7 @@ using BelneVo.Core.Plugins;
 using BelneVo.Core.Tree;
 using BelneVo.Core.Tree.TreeItems;
 using BelneVo.Core.UndoFramework;
+using BelneVo.Designer.Modes;
 using BelneVo.WebBrowser.Base;
 using DevExpress.XtraBars.Docking;
 using Xunit;
@@ -177,6 +178,16 @@ namespace BelneVo.Tests
             var broken = new MacroHost(null, new MacroProject("C#", "Browser.Navigate(\"x\");\nBrowser.Nothing();"));
             Assert.Null(broken.Run(false));
             Assert.Contains(broken.Errors, e => e.StartsWith("line 2:"));
+        }
+
+        [Fact]
+        public void LinkSelectModeKeepsTheClickedLinksOnly()
+        {
+            var mode = new LinkSelectMode();
+            var link = new FakeAnchor("href=/next");
+            mode.Click(link, "/HTML[0]/BODY[0]/A[0]");
+            mode.Click(new FakeElement("b"), "/HTML[0]/BODY[0]/B[0]");
+            Assert.Equal(new IBrowserElement[] { link }, mode.GetClickedHtmlElements());
         }
     }
 }

@@ -147,6 +147,12 @@ namespace BelneVo.Tests
         public Image Render() => throw No;
     }
 
+    public class FakeAnchor : FakeElement, IBrowserHtmlAnchorElement
+    {
+        public FakeAnchor(params string[] attributes) : base("a", attributes) { }
+        public string Href => GetAttribute("href");
+    }
+
     // An iframe element holding its own document; the document it is in lists it in Frames.
     public class FakeFrame : FakeElement, IBrowserHtmlFrameBase
     {

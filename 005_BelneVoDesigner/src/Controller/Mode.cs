@@ -344,11 +344,11 @@ namespace BelneVo.Designer.Controller
 		public void Click(IBrowserElement srcElement, string path)
 		{
 			// Clicks on the html or body element are ignored. A non-empty AllowedElementTypes also
-			// rejects any element whose exact runtime type is not listed; an empty list accepts
-			// all types.
+			// rejects any element that is of none of the listed types (classes or interfaces); an
+			// empty list accepts all types.
 			if (srcElement is IBrowserHtmlHtmlElement || srcElement is IBrowserHtmlBodyElement) return;
 			if (AllowedElementTypes.Count > 0)
-				if (!AllowedElementTypes.Contains(srcElement.GetType())) return;
+				if (!AllowedElementTypes.Exists(t => t.IsInstanceOfType(srcElement))) return;
 			if (UseClickedElementsForm)
 			{
 				((ClickedElementsForm)Designer.ClickedElementsForm).AddElement(path, srcElement.OuterHtml);
