@@ -6,12 +6,15 @@ using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Windows.Forms;
 using BelneVo.Core.Classes;
+using BelneVo.Core.Configuration;
 using BelneVo.Core.Interfaces;
 using BelneVo.Core.Macros;
 using BelneVo.Core.Plugins;
+using BelneVo.Core.Runtime;
 using BelneVo.Core.Tree;
 using BelneVo.Core.Tree.TreeItems;
 using BelneVo.Core.UndoFramework;
+using BelneVo.Designer.Controller;
 using BelneVo.Designer.Modes;
 using BelneVo.WebBrowser.Base;
 using DevExpress.XtraBars.Docking;
@@ -188,6 +191,22 @@ namespace BelneVo.Tests
             mode.Click(link, "/HTML[0]/BODY[0]/A[0]");
             mode.Click(new FakeElement("b"), "/HTML[0]/BODY[0]/B[0]");
             Assert.Equal(new IBrowserElement[] { link }, mode.GetClickedHtmlElements());
+        }
+
+        [Fact]
+        public void RepeatedModeStartsOverAfterEachCompletion()
+        {
+            new Designer.Controller.Designer(RuntimeFactory.GetRuntime(new RuntimeConfiguration()), new DesignerConfig());
+            Mode.OnSetEvent approve = m => true;
+            Mode.OnSet += approve;
+            var mode = new Mode { RequiredClickCount = 1, Repeat = true };
+            int completed = 0;
+            mode.ClicksCompleted += () => completed++;
+            mode.Set();
+            mode.Click(new FakeElement("b"), "/B[0]");
+            mode.Click(new FakeElement("i"), "/I[0]");
+            Mode.OnSet -= approve;
+            Assert.Equal(2, completed);
         }
     }
 }

@@ -440,9 +440,9 @@ namespace BelneVo.Designer.Controller
 		/// </returns>
 		public bool Set()
 		{
-			// Re-setting the current mode does nothing: OnEnd is not raised and the clicked
-			// elements stay.
-			if (this == Current)
+			// Re-setting the current mode does nothing (OnEnd is not raised and the clicked
+			// elements stay) unless it repeats: then it ends and starts over.
+			if (this == Current && !Repeat)
 			{
 				return true;
 			}
