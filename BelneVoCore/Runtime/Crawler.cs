@@ -184,8 +184,9 @@ namespace BelneVo.Core.Runtime
         }
 
         /// <summary>
-        /// Loads the url (null: the page already loaded) and runs the named page's actions on it
-        /// in the context. True when the actions ran.
+        /// Loads the url (null: the page already loaded, which ReCrawl loads again) and runs the
+        /// named page's actions on it in the context. Without KeepDocumentLoaded the browser's
+        /// page is unloaded after the crawl. True when the actions ran.
         /// </summary>
         public override bool CrawlPage(Context ctx, string pageName, string url, CrawlPageOptions options)
         {
@@ -201,11 +202,14 @@ namespace BelneVo.Core.Runtime
             {
                 if (page == null)
                     Log.Error("No page " + pageName + " in the site configuration");
-                else if (HasBrowser() && (url == null || Navigate(url)))
+                else if (HasBrowser() && (url != null ? Navigate(url)
+                    : (options & CrawlPageOptions.ReCrawl) == 0 || Load(Url, () => _browser.Reload())))
                 {
                     ok = ExecuteActions(ctx, page);
                     Statistics.PageCount++;
                 }
+                if ((options & CrawlPageOptions.KeepDocumentLoaded) == 0 && _browser != null)
+                    OnBrowserThread(() => _browser.Navigate("about:blank"));
             }
             catch (Exception ex)
             {
