@@ -57,11 +57,16 @@ namespace BelneVo.Core.Classes
         }
 
         /// <summary>
-        /// Announces the records kept so far, then drops them.
+        /// Announces the records kept so far, writes them to a records file named after the site
+        /// of the context's page (in the program's folder, where Site.DeleteOutput looks), then
+        /// drops them.
         /// </summary>
         public void Flush(Context context)
         {
             ResultRecordsFlushing.Raise(this, new ResultRecordsFlushingEventArgs(Records));
+            var site = context.Page == null ? null : context.Page.Parent as Site;
+            if (site != null && Records.Count > 0)
+                Records.Save(Utils.GetFolder() + site.Name + "." + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".Records.xml", true);
             Records = new ResultRecordList();
         }
     }

@@ -185,8 +185,9 @@ namespace BelneVo.Core.Runtime
 
         /// <summary>
         /// Loads the url (null: the page already loaded, which ReCrawl loads again) and runs the
-        /// named page's actions on it in the context. Without KeepDocumentLoaded the browser's
-        /// page is unloaded after the crawl. True when the actions ran.
+        /// named page's actions on it in the context, whose records are then flushed. Without
+        /// KeepDocumentLoaded the browser's page is unloaded after the crawl. True when the
+        /// actions ran.
         /// </summary>
         public override bool CrawlPage(Context ctx, string pageName, string url, CrawlPageOptions options)
         {
@@ -208,6 +209,7 @@ namespace BelneVo.Core.Runtime
                     ok = ExecuteActions(ctx, page);
                     Statistics.PageCount++;
                 }
+                ctx.RecordStorage.Flush(ctx);
                 if ((options & CrawlPageOptions.KeepDocumentLoaded) == 0 && _browser != null)
                     OnBrowserThread(() => _browser.Navigate("about:blank"));
             }

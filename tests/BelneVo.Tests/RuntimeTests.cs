@@ -3,15 +3,19 @@ using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Threading;
+using BelneVo.Core.Actions;
 using BelneVo.Core.Classes;
+using BelneVo.Core.Common;
 using BelneVo.Core.Configuration;
 using BelneVo.Core.Crawler;
 using BelneVo.Core.Crawlers;
+using BelneVo.Core.Fields;
 using BelneVo.Core.JobStorages;
 using BelneVo.Core.Runtime;
 using BelneVo.Core.Runtime.ContextTypes;
 using BelneVo.Core.Runtime.Jobs;
 using BelneVo.Shared;
+using BelneVo.WebBrowser.Base;
 using Xunit;
 
 namespace BelneVo.Tests
@@ -123,6 +127,32 @@ namespace BelneVo.Tests
             Assert.False(crawler.CrawlPage(context, "Start", "http://localhost/", CrawlPageOptions.None));
             Assert.True(ended);
             Assert.Equal(CrawlerState.Error, crawler.State);
+        }
+
+        [Fact]
+        public void SiteCrawlWithAParseActionLeavesARecordsFile()
+        {
+            var doc = new FakeDocument();
+            var span = (FakeElement)new FakeElement("span").Add(new FakeText("Widget"));
+            doc.Add(new FakeElement("html").Add(new FakeElement("body").Add(span)));
+            var browser = new Recorder<IAbstractWebBrowser>();
+            browser.Returns["get_Document"] = doc;
+            browser.Returns["get_InvokeRequired"] = false;
+            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
+            runtime.CrawlerConfig = new CrawlerConfig { BrowserToUse = browser.Object };
+            var site = CreateSiteConfig().Sites[0];
+            site.Name = "Shop" + Guid.NewGuid().ToString("N");
+            site.Pages[0].Url = null;
+            site.Pages[0].Actions.Add(new FieldParseAction { Fields = { SingleField.Create(span) } });
+            var released = new ManualResetEvent(false);
+            runtime.ContextManager.ContextReleased += (s, e) => released.Set();
+
+            runtime.CrawlSite(site);
+
+            Assert.True(released.WaitOne(10000));
+            string file = Assert.Single(Directory.GetFiles(Utils.GetFolder(), site.Name + "*.Records.xml"));
+            Assert.Contains("Widget", File.ReadAllText(file));
+            site.DeleteOutput();
         }
     }
 }
