@@ -34,10 +34,10 @@ namespace BelneVo.Designer.Controller
 				return false;
 			}
 
-			_runtime.CrawlSite(_site);
-
 			_runtime.ContextManager.ContextCreated += ContextManager_ContextCreated;
 			_runtime.ContextManager.ContextReleased += ContextManager_ContextReleased;
+
+			_runtime.CrawlSite(_site);
 
 			return true;
 		}
