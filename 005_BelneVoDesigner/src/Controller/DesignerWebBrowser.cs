@@ -287,6 +287,7 @@ namespace BelneVo.Designer.Controller
 
 				if (e.Element != null && ContextMenuStrip != null)
 				{
+					ContextMenuStrip.Items.Clear();
 					BrowserPlugins.OnContextMenu(sender, e, ContextMenuStrip);
 
 					ContextMenuStrip.Show(new Point(e.X, e.Y));
