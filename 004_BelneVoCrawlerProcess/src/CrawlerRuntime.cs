@@ -154,8 +154,8 @@ namespace BelneVo.Crawler.Process
 
         private void CreateJobProcessors()
         {
-            // Processors are built only when the configuration defines none, one reading from
-            // files and one from the web.
+            // Processors are built only when the configuration defines none: for client jobs and
+            // for runtime jobs, one reading from files and one from the web each.
             if (Runtime.Configuration.JobProcessors == null ||
                 Runtime.Configuration.JobProcessors.Count == 0)
             {
@@ -170,6 +170,18 @@ namespace BelneVo.Crawler.Process
                     new CrawlerJobProcessor
                     {
                         Name = "RemoteCrawlerJobProcessor",
+                        Storage = new WebJobStorage(),
+                    },
+
+                    new RuntimeJobProcessor
+                    {
+                        Name = "LocalRuntimeJobProcessor",
+                        Storage = new FileJobStorage(),
+                    },
+
+                    new RuntimeJobProcessor
+                    {
+                        Name = "RemoteRuntimeJobProcessor",
                         Storage = new WebJobStorage(),
                     }
                 };

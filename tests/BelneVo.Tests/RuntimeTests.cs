@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
 using BelneVo.Core.Classes;
@@ -11,7 +12,9 @@ using BelneVo.Core.JobStorages;
 using BelneVo.Core.Runtime;
 using BelneVo.Core.Runtime.ContextTypes;
 using BelneVo.Core.Runtime.Jobs;
+using BelneVo.Crawler.Process;
 using BelneVo.Shared;
+using BelneVo.Shared.RuntimeJobs;
 using Xunit;
 
 namespace BelneVo.Tests
@@ -123,6 +126,26 @@ namespace BelneVo.Tests
             Assert.False(crawler.CrawlPage(context, "Start", "http://localhost/", CrawlPageOptions.None));
             Assert.True(ended);
             Assert.Equal(CrawlerState.Error, crawler.State);
+        }
+
+        [Fact]
+        public void WorkerRunsLocalRuntimeJobs()
+        {
+            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
+            var worker = new CrawlerRuntime(null) { Runtime = runtime, Crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() } };
+            string crawled = null;
+            worker.Crawler.CrawlPageBegin += (s, e) => crawled = e.Page.Name + " " + e.Url;
+            typeof(CrawlerRuntime).GetMethod("CreateJobProcessors", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(worker, null);
+            var storage = (FileJobStorage)runtime.Configuration.JobProcessors["LocalCrawlerJobProcessor"].Storage;
+            string result = Path.Combine(storage.Folder, storage.StoreJob(new CrawlPageRuntimeJob
+                { SiteConfig = BelneVo.Core.Common.Utils.SerializeObject(CreateSiteConfig()), PageName = "Start", Url = "http://localhost/" }) + ".result");
+            for (int i = 0; i < 100 && !File.Exists(result); i++)
+                Thread.Sleep(100);
+            runtime.Stop();
+            runtime.Configuration.JobProcessors = null;
+
+            Assert.Equal("Start http://localhost/", crawled);
+            Assert.Contains("Errors", File.ReadAllText(result));
         }
     }
 }
