@@ -19,8 +19,9 @@ namespace BelneVo.Crawler.Process
         [STAThread]
         static void Main()
         {
-            // log4net.config sends the log to the console and, through CrawlerLogFormAppender, to the window.
-            XmlConfigurator.Configure(new FileInfo(CommonUtils.GetFileName("log4net.config")));
+            // Crawler.log4net.config sends the log to the console and, through CrawlerLogFormAppender, to the window;
+            // it has a name of its own, as remote crawls start the worker in the designer's folder.
+            XmlConfigurator.Configure(new FileInfo(CommonUtils.GetFileName("Crawler.log4net.config")));
             Log.Info("Crawler process started: " + Utils.GetVersion());
             AppDomain.CurrentDomain.UnhandledException += CurrentDomain_UnhandledException;
             Application.EnableVisualStyles();
