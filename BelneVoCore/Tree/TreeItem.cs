@@ -138,7 +138,7 @@ namespace BelneVo.Core.Tree
             Children.Clear();
             var nodeConfig = Config.GetNodeConfig(Object);
             var menu = nodeConfig == null ? new List<TreeMenuItem>() : nodeConfig.ContextMenu;
-            ContextMenu = menu.Count > 0 || this is CollectionTreeItem ? new TreeItemContextMenu(menu) : null;
+            ContextMenu = new TreeItemContextMenu(menu);
             if (NativeObject != null)
             {
                 NativeObject.TreeItem = this;

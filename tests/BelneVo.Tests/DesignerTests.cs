@@ -100,6 +100,14 @@ namespace BelneVo.Tests
         }
 
         [Fact]
+        public void SiteIsRemovedFromItsMenu()
+        {
+            AddSiteWithPages(0);
+            Menu(Config.Sites[0], "Remove");
+            Assert.Empty(Config.Sites);
+        }
+
+        [Fact]
         public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
         {
             _runtime.SiteConfigManager.UpdateConfig(Config);
