@@ -108,6 +108,14 @@ namespace BelneVo.Tests
         }
 
         [Fact]
+        public void RemoveOnTheListLeavesTheConfigAsItWas()
+        {
+            AddSiteWithPages(1);
+            Menu(Config.Sites[0].Pages, "Remove");
+            Assert.Single(Config.Sites.Single().Pages);
+        }
+
+        [Fact]
         public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
         {
             _runtime.SiteConfigManager.UpdateConfig(Config);

@@ -1257,6 +1257,10 @@ namespace BelneVo.Designer.Controller
     }
     public void Remove()
     {
+      if (!(TreeControl.FocusedNode.ParentTreeItem is CollectionTreeItem))
+      {
+        return;
+      }
       var cmd = new RemoveCollectionItemCommand(this, TreeControl.FocusedNode.AbstractObject as AbstractNode);
       this.ExecuteCommand(cmd);
     }
