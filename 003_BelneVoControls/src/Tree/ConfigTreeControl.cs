@@ -146,6 +146,7 @@ namespace BelneVo.Controls.Tree
             _tree.Nodes.Clear();
             _nodes.Clear();
             Root = null;
+            FocusedNodeChanged.Raise(this, new TreeControlFocusedNodeChangedEventArgs(null));
         }
 
         #endregion

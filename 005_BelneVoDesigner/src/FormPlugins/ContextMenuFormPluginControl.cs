@@ -47,8 +47,12 @@ namespace BelneVo.Designer.FormPlugins
 			// all nodes.
 			configTreePathControl1.TreeItem = e.TreeItem;
 
-			// Nodes without a context menu leave the previously shown actions in place.
-			if (e.TreeItem != null && e.TreeItem.ContextMenu != null)
+			// When focus leaves all nodes, the actions are cleared with the path.
+			if (e.TreeItem == null)
+			{
+				contextMenuControl1.Controls.Clear();
+			}
+			else if (e.TreeItem.ContextMenu != null)
 			{
 				e.TreeItem.ContextMenu.Show(contextMenuControl1, Context.Designer.TreeControl, e.TreeItem, e.TreeItem.AbstractObject, Context.Designer.TreeConfig.GlobalContextMenus);
 			}
