@@ -116,6 +116,18 @@ namespace BelneVo.Tests
         }
 
         [Fact]
+        public void CutPageIsMovedByPaste()
+        {
+            AddSiteWithPages(1);
+            Menu(Config.Sites, "Add Site");
+            var page = Config.Sites[0].Pages[0];
+            Menu(page, "Cut");
+            Menu(Config.Sites[1].Pages, "Paste");
+            Assert.Empty(Config.Sites[0].Pages);
+            Assert.Same(page, Config.Sites[1].Pages.Single());
+        }
+
+        [Fact]
         public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
         {
             _runtime.SiteConfigManager.UpdateConfig(Config);

@@ -81,9 +81,9 @@ namespace BelneVo.Designer.Commands
     /// </summary>
     public override void OnPasteIntoList(IObservableCollection abstractList)
     {
-      if (AbstractObject.TreeItem is CollectionTreeItem)
+      if (AbstractObject.TreeItem.ParentTreeItem is CollectionTreeItem)
       {
-        var item = AbstractObject.TreeItem as CollectionTreeItem;
+        var item = AbstractObject.TreeItem.ParentTreeItem as CollectionTreeItem;
         if (((PathTreeItem) item).AbstractObject is IObservableCollection)
         {
           ((IObservableCollection) ((PathTreeItem) item).AbstractObject).Remove(AbstractObject);
