@@ -1465,7 +1465,8 @@ namespace BelneVo.Designer.Controller
     }
     public void ReplaceWithSnippet()
     {
-      if (!(TreeControl.FocusedNode is PathTreeItem))
+      var node = TreeControl.FocusedNode.NativeObject;
+      if (node == null || !(TreeControl.FocusedNode is PathTreeItem || node.GetContainerList() != null))
       {
         return;
       }
@@ -1475,8 +1476,16 @@ namespace BelneVo.Designer.Controller
         return;
       }
       var item = this.TreeControl.FocusedNode as PathTreeItem;
-      // Only a PathTreeItem can be replaced; its object is recreated from the snippet's root node.
-      item.Recreate(snippet.RootNode, null, false);
+      // A node is replaced where its parent holds it: a PathTreeItem's object is recreated from the
+      // snippet's root node, a list item takes its place in the list.
+      if (item != null)
+      {
+        item.Recreate(snippet.RootNode, null, false);
+      }
+      else
+      {
+        node.GetContainerList()[node.GetContainerList().IndexOf(node)] = snippet.RootNode;
+      }
     }
     public void SaveSnippet()
     {
