@@ -128,6 +128,19 @@ namespace BelneVo.Tests
         }
 
         [Fact]
+        public void HighlightFilterFromTheMenuHighlightsTheFilter()
+        {
+            AddSiteWithPages(1);
+            _designer.TreeControl.FocusNode(_designer.TreeControl.GetAbstractObjectTreeItem(Config.Sites[0].Pages[0]));
+            var filter = new TagFilter();
+            _designer.AddFilteredAction<LinkAction>(null, filter, false);
+            IFilterable highlighted = null;
+            _designer.OnHighlightFilterNode += (s, e) => highlighted = e.Filter;
+            Menu(filter, "Highlight filter");
+            Assert.Same(filter, highlighted);
+        }
+
+        [Fact]
         public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
         {
             _runtime.SiteConfigManager.UpdateConfig(Config);

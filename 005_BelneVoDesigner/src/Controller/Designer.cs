@@ -213,7 +213,7 @@ namespace BelneVo.Designer.Controller
 
     public void HighlightFilter()
     {
-      var filterable = TreeControl.FocusedNode as IFilterable;
+      var filterable = TreeControl.FocusedNode.NativeObject as IFilterable;
       HighlightFilterNode(filterable);
     }
 
