@@ -30,7 +30,14 @@ namespace BelneVo.Core.Classes
         Filter Interfaces.IFilterable.RootFilter
         {
             get { return this; }
-            set { }
+            set
+            {
+                var list = GetContainerList();
+                if (list != null)
+                    list[list.IndexOf(this)] = value;
+                else
+                    ((Interfaces.IFilterable)Parent).RootFilter = value;
+            }
         }
 
         public new static Type[] GetTypes()
