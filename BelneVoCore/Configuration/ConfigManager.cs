@@ -48,7 +48,7 @@ namespace BelneVo.Core.Configuration
     /// </summary>
     public abstract class ConfigManager<T> where T : class, new()
     {
-        private static readonly ILog Log = LogManager.GetLogger(typeof(ConfigManager<T>));
+        private static readonly ILog Log = LogManager.GetLogger(typeof(ConfigManager<T>).Namespace + ".ConfigManager<" + typeof(T).Name + ">");
 
         protected ConfigManager(IRuntime runtime)
         {
