@@ -100,6 +100,47 @@ namespace BelneVo.Tests
         }
 
         [Fact]
+        public void SiteIsRemovedFromItsMenu()
+        {
+            AddSiteWithPages(0);
+            Menu(Config.Sites[0], "Remove");
+            Assert.Empty(Config.Sites);
+        }
+
+        [Fact]
+        public void RemoveOnTheListLeavesTheConfigAsItWas()
+        {
+            AddSiteWithPages(1);
+            Menu(Config.Sites[0].Pages, "Remove");
+            Assert.Single(Config.Sites.Single().Pages);
+        }
+
+        [Fact]
+        public void CutPageIsMovedByPaste()
+        {
+            AddSiteWithPages(1);
+            Menu(Config.Sites, "Add Site");
+            var page = Config.Sites[0].Pages[0];
+            Menu(page, "Cut");
+            Menu(Config.Sites[1].Pages, "Paste");
+            Assert.Empty(Config.Sites[0].Pages);
+            Assert.Same(page, Config.Sites[1].Pages.Single());
+        }
+
+        [Fact]
+        public void HighlightFilterFromTheMenuHighlightsTheFilter()
+        {
+            AddSiteWithPages(1);
+            _designer.TreeControl.FocusNode(_designer.TreeControl.GetAbstractObjectTreeItem(Config.Sites[0].Pages[0]));
+            var filter = new TagFilter();
+            _designer.AddFilteredAction<LinkAction>(null, filter, false);
+            IFilterable highlighted = null;
+            _designer.OnHighlightFilterNode += (s, e) => highlighted = e.Filter;
+            Menu(filter, "Highlight filter");
+            Assert.Same(filter, highlighted);
+        }
+
+        [Fact]
         public void RecentFilesKeepTheOpenedFileOnceAndOutliveARestart()
         {
             _runtime.SiteConfigManager.UpdateConfig(Config);

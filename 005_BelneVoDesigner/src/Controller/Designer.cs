@@ -213,7 +213,7 @@ namespace BelneVo.Designer.Controller
 
     public void HighlightFilter()
     {
-      var filterable = TreeControl.FocusedNode as IFilterable;
+      var filterable = TreeControl.FocusedNode.NativeObject as IFilterable;
       HighlightFilterNode(filterable);
     }
 
@@ -1257,6 +1257,10 @@ namespace BelneVo.Designer.Controller
     }
     public void Remove()
     {
+      if (!(TreeControl.FocusedNode.ParentTreeItem is CollectionTreeItem))
+      {
+        return;
+      }
       var cmd = new RemoveCollectionItemCommand(this, TreeControl.FocusedNode.AbstractObject as AbstractNode);
       this.ExecuteCommand(cmd);
     }
@@ -1461,7 +1465,8 @@ namespace BelneVo.Designer.Controller
     }
     public void ReplaceWithSnippet()
     {
-      if (!(TreeControl.FocusedNode is PathTreeItem))
+      var node = TreeControl.FocusedNode.NativeObject;
+      if (node == null || !(TreeControl.FocusedNode is PathTreeItem || node.GetContainerList() != null))
       {
         return;
       }
@@ -1471,8 +1476,16 @@ namespace BelneVo.Designer.Controller
         return;
       }
       var item = this.TreeControl.FocusedNode as PathTreeItem;
-      // Only a PathTreeItem can be replaced; its object is recreated from the snippet's root node.
-      item.Recreate(snippet.RootNode, null, false);
+      // A node is replaced where its parent holds it: a PathTreeItem's object is recreated from the
+      // snippet's root node, a list item takes its place in the list.
+      if (item != null)
+      {
+        item.Recreate(snippet.RootNode, null, false);
+      }
+      else
+      {
+        node.GetContainerList()[node.GetContainerList().IndexOf(node)] = snippet.RootNode;
+      }
     }
     public void SaveSnippet()
     {
