@@ -201,7 +201,7 @@ namespace BelneVo.Designer.Controller
     private bool InitCrawlerConfig()
     {
       // A missing or unreadable file falls back to a new config.
-      var crawlerConfig = Runtime.CrawlerConfigManager.Load(Utils.SetUrlScheme("file://", Designer.Configuration.CrawlerConfigFileName)) ?? Runtime.CrawlerConfigManager.New();
+      var crawlerConfig = Runtime.CrawlerConfigManager.Load(Utils.SetUrlScheme("file://", CommonUtils.GetFileName(Designer.Configuration.CrawlerConfigFileName))) ?? Runtime.CrawlerConfigManager.New();
 
       Runtime.CrawlerConfig = crawlerConfig;
       return crawlerConfig != null;

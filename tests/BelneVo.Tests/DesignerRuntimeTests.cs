@@ -1,0 +1,43 @@
+using System;
+using System.IO;
+using BelneVo.Core.Common;
+using BelneVo.Designer;
+using Xunit;
+
+namespace BelneVo.Tests
+{
+    /// <summary>The designer started and closed as Program does, each start in a domain of its own whose base is a copy
+    /// of the designer's folder, where DesignerRuntime keeps its configurations.</summary>
+    public class DesignerRuntimeTests
+    {
+        [Fact]
+        public void CrawlerSettingsOutliveARestart()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(MainForm).Assembly.Location)))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            Assert.False(Start(folder));
+            Assert.True(Start(folder));
+            Directory.Delete(folder, true);
+        }
+
+        /// <summary>Gives LocalServices of the crawler settings loaded at start, and sets it before closing.</summary>
+        static bool Start(string folder)
+        {
+            var domain = AppDomain.CreateDomain("designer", null, new AppDomainSetup { ApplicationBase = folder });
+            domain.DoCallBack(() =>
+            {
+                SplashForm.Display();
+                var form = new MainForm();
+                form.Show();
+                AppDomain.CurrentDomain.SetData("LocalServices", form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices);
+                form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices = true;
+                form.Close();
+            });
+            bool localServices = (bool)domain.GetData("LocalServices");
+            AppDomain.Unload(domain);
+            return localServices;
+        }
+    }
+}
