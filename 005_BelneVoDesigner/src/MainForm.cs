@@ -675,6 +675,7 @@ namespace BelneVo.Designer
         ((PageCrawlersFormPluginControl) pc.GetFormPlugin<PageCrawlersFormPlugin>().Control).PageCrawlersView;
       DesignerRuntime.Designer.MacroEditor =
         ((MacroFormPluginControl) pc.GetFormPlugin<MacroFormPlugin>().Control).CodeEditorForm.MacroEditor;
+      ((Macros.MacroEditor) DesignerRuntime.Designer.MacroEditor).Context = DesignerRuntime.Designer.Context;
       DesignerRuntime.Designer.BrowserFormPluginObject =
         pc.GetFormPlugin<BrowserFormPlugin>().Control;
     }

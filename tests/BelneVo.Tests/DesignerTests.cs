@@ -140,5 +140,22 @@ namespace BelneVo.Tests
             Assert.Null(container.CreateBrowser());
             Assert.Null(container.CurrentBrowser());
         }
+
+        [Fact]
+        public void ReplayedMacroRunsWithTheDesignersContext()
+        {
+            using (var form = new MainForm())
+            {
+                form.DesignerRuntime.Designer = _designer;
+                _designer.DockManager = form.dockManager1;
+                _designer.Configuration.FormPlugins = new DesignerConfigManager(null).Load(Path.Combine(Data, "Default.DesignerConfig")).FormPlugins;
+                SplashForm.Display();
+                form.InitFormPlugins();
+                Mode.Browse.Set();
+                _designer.MacroEditor.SetMacroProject(new Core.Macros.MacroProject("C#", "Context.Data[\"replayed\"] = true;"));
+                _designer.MacroEditor.ReplayMacro();
+            }
+            Assert.True(_designer.Context.Data.ContainsKey("replayed"));
+        }
     }
 }
