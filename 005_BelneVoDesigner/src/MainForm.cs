@@ -949,7 +949,7 @@ namespace BelneVo.Designer
     private void BarButtonItem_SendLog_ItemClick(object sender, ItemClickEventArgs e)
     {
       Utils.SendLogFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
-        "BelneVo.Designer.log"));
+        "BelneVo\\BelneVo.Designer.log"));
     }
 
     private void BarButtonItem_RemoveHighlights_ItemClick(object sender, ItemClickEventArgs e)
