@@ -675,6 +675,7 @@ namespace BelneVo.Designer
         ((PageCrawlersFormPluginControl) pc.GetFormPlugin<PageCrawlersFormPlugin>().Control).PageCrawlersView;
       DesignerRuntime.Designer.MacroEditor =
         ((MacroFormPluginControl) pc.GetFormPlugin<MacroFormPlugin>().Control).CodeEditorForm.MacroEditor;
+      ((Macros.MacroEditor) DesignerRuntime.Designer.MacroEditor).Context = DesignerRuntime.Designer.Context;
       DesignerRuntime.Designer.BrowserFormPluginObject =
         pc.GetFormPlugin<BrowserFormPlugin>().Control;
     }
@@ -948,7 +949,7 @@ namespace BelneVo.Designer
     private void BarButtonItem_SendLog_ItemClick(object sender, ItemClickEventArgs e)
     {
       Utils.SendLogFile(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData),
-        "BelneVo.Designer.log"));
+        "BelneVo\\BelneVo.Designer.log"));
     }
 
     private void BarButtonItem_RemoveHighlights_ItemClick(object sender, ItemClickEventArgs e)
