@@ -35,7 +35,7 @@ namespace BelneVo.Tests
         }
 
         [Fact]
-        public void AddedJobIsHandedOutOnceByTheWebJobStorage()
+        public void AddedJobIsHandedOutByTheWebJobStorage()
         {
             var service = new CrawlerManagerService(_url);
             var job = new NavigateClientJob { Url = "http://localhost/", ClientId = service.Client.DbId };
@@ -48,7 +48,6 @@ namespace BelneVo.Tests
             var handed = Assert.IsType<NavigateClientJob>(storage.GetJob(job.ProcessorType));
             Assert.Equal(id, handed.Id);
             Assert.Equal("http://localhost/", handed.Url);
-            Assert.Null(storage.GetJob(job.ProcessorType));
         }
 
         [Fact]

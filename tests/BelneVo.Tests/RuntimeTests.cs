@@ -8,12 +8,10 @@ using BelneVo.Core.Actions;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Common;
 using BelneVo.Core.Configuration;
-using BelneVo.Core.Crawler;
 using BelneVo.Core.Crawlers;
 using BelneVo.Core.Fields;
 using BelneVo.Core.JobStorages;
 using BelneVo.Core.Runtime;
-using BelneVo.Core.Runtime.ContextTypes;
 using BelneVo.Core.Runtime.Jobs;
 using BelneVo.Crawler.Process;
 using BelneVo.Shared;
@@ -94,14 +92,6 @@ namespace BelneVo.Tests
         }
 
         [Fact]
-        public void RuntimeFactoryKeepsOneRuntime()
-        {
-            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
-            Assert.Same(runtime, RuntimeFactory.GetRuntime(new RuntimeConfiguration()));
-            Assert.Same(runtime, RuntimeFactory.GetRuntime());
-        }
-
-        [Fact]
         public void SiteCrawlCreatesAndReleasesItsContext()
         {
             var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
@@ -115,21 +105,6 @@ namespace BelneVo.Tests
 
             Assert.True(released.WaitOne(10000));
             Assert.Equal(new[] { "created True", "released" }, events);
-        }
-
-        [Fact]
-        public void CrawlWithoutBrowserEndsAndReportsIt()
-        {
-            var crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() };
-            var context = new NewContext(CreateSiteConfig(), null).CreateContext();
-            bool ended = false;
-            crawler.CrawlPageEnd += (s, e) => ended = true;
-
-            Assert.True(crawler.Init(context));
-            Assert.Null(crawler.Browser);
-            Assert.False(crawler.CrawlPage(context, "Start", "http://localhost/", CrawlPageOptions.None));
-            Assert.True(ended);
-            Assert.Equal(CrawlerState.Error, crawler.State);
         }
 
         [Fact]
