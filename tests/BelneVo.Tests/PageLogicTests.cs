@@ -7,6 +7,7 @@ using BelneVo.Core.Engine;
 using BelneVo.Core.Fields;
 using BelneVo.Core.FilterBuilders;
 using BelneVo.Core.Filters;
+using BelneVo.Core.Macros;
 using BelneVo.Core.PageMatchers;
 using BelneVo.Core.Path;
 using BelneVo.Core.Runtime;
@@ -108,6 +109,29 @@ namespace BelneVo.Tests
             Assert.Equal("<li class=\"other\">x</li>", records[1]["html"]);
             Assert.Equal("Widget", records[0]["Name"]);
             Assert.Equal("25", single.Converters.ConvertTo(null, "Price: 25 EUR"));
+        }
+
+        [Fact]
+        public void MacroConverterGivesWhatItsMacroReturns()
+        {
+            var field = SingleField.Create(_value);
+            field.Name = "name";
+            field.Converters.CreateDefaultConverters(_value, true);
+            field.Converters.Add(new MacroConverter { MacroProject = new MacroProject("C#", "public object Convert(object value) { return value + \" (macro)\"; }") });
+            var action = new FieldParseAction { Fields = { field } };
+            Assert.True(action.Init(_ctx));
+            Assert.Equal("Widget (macro)", action.Parse().Single()["name"]);
+        }
+
+        [Fact]
+        public void MacroActionRunsItsMacroInThePageContext()
+        {
+            var page = new Page();
+            page.Actions.Add(new MacroAction { MacroProject = new MacroProject("C#", "Context.Data[\"url\"] = Context.Document.Url;") });
+            var engine = ActionEngine.Create(_ctx, _doc);
+            Assert.True(engine.InitActions(page));
+            engine.ExecuteActions(false);
+            Assert.Equal(_doc.Url, _ctx.Data["url"]);
         }
 
         [Fact]
