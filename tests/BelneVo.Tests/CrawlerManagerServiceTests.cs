@@ -22,11 +22,16 @@ namespace BelneVo.Tests
 
         public CrawlerManagerServiceTests()
         {
+            _host = Serve(out _url);
+        }
+
+        internal static ServiceHost Serve(out string url)
+        {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            _url = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/BelneVo/CrawlerManager";
+            url = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/BelneVo/CrawlerManager";
             listener.Stop();
-            _host = CrawlerManager.CrawlerManager.Start(_url);
+            return CrawlerManager.CrawlerManager.Start(url);
         }
 
         public void Dispose()

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
 using BelneVo.Core.Actions;
@@ -13,9 +12,7 @@ using BelneVo.Core.Fields;
 using BelneVo.Core.JobStorages;
 using BelneVo.Core.Runtime;
 using BelneVo.Core.Runtime.Jobs;
-using BelneVo.Crawler.Process;
 using BelneVo.Shared;
-using BelneVo.Shared.RuntimeJobs;
 using BelneVo.WebBrowser.Base;
 using Xunit;
 
@@ -59,7 +56,7 @@ namespace BelneVo.Tests
 
     public class RuntimeTests
     {
-        private static SiteConfig CreateSiteConfig()
+        internal static SiteConfig CreateSiteConfig()
         {
             var siteConfig = new SiteConfig();
             var site = new Site { Url = "http://localhost/" };
@@ -131,26 +128,6 @@ namespace BelneVo.Tests
             string file = Assert.Single(Directory.GetFiles(Utils.GetFolder(), site.Name + "*.Records.xml"));
             Assert.Contains("Widget", File.ReadAllText(file));
             site.DeleteOutput();
-        }
-
-        [Fact]
-        public void WorkerRunsLocalRuntimeJobs()
-        {
-            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
-            var worker = new CrawlerRuntime(null) { Runtime = runtime, Crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() } };
-            string crawled = null;
-            worker.Crawler.CrawlPageBegin += (s, e) => crawled = e.Page.Name + " " + e.Url;
-            typeof(CrawlerRuntime).GetMethod("CreateJobProcessors", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(worker, null);
-            var storage = (FileJobStorage)runtime.Configuration.JobProcessors["LocalCrawlerJobProcessor"].Storage;
-            string result = Path.Combine(storage.Folder, storage.StoreJob(new CrawlPageRuntimeJob
-                { SiteConfig = BelneVo.Core.Common.Utils.SerializeObject(CreateSiteConfig()), PageName = "Start", Url = "http://localhost/" }) + ".result");
-            for (int i = 0; i < 100 && !File.Exists(result); i++)
-                Thread.Sleep(100);
-            runtime.Stop();
-            runtime.Configuration.JobProcessors = null;
-
-            Assert.Equal("Start http://localhost/", crawled);
-            Assert.Contains("Errors", File.ReadAllText(result));
         }
     }
 }
