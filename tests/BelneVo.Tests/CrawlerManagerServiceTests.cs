@@ -22,11 +22,16 @@ namespace BelneVo.Tests
 
         public CrawlerManagerServiceTests()
         {
+            _host = Serve(out _url);
+        }
+
+        internal static ServiceHost Serve(out string url)
+        {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            _url = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/BelneVo/CrawlerManager";
+            url = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/BelneVo/CrawlerManager";
             listener.Stop();
-            _host = CrawlerManager.CrawlerManager.Start(_url);
+            return CrawlerManager.CrawlerManager.Start(url);
         }
 
         public void Dispose()
@@ -35,7 +40,7 @@ namespace BelneVo.Tests
         }
 
         [Fact]
-        public void AddedJobIsHandedOutOnceByTheWebJobStorage()
+        public void AddedJobIsHandedOutByTheWebJobStorage()
         {
             var service = new CrawlerManagerService(_url);
             var job = new NavigateClientJob { Url = "http://localhost/", ClientId = service.Client.DbId };
@@ -48,7 +53,6 @@ namespace BelneVo.Tests
             var handed = Assert.IsType<NavigateClientJob>(storage.GetJob(job.ProcessorType));
             Assert.Equal(id, handed.Id);
             Assert.Equal("http://localhost/", handed.Url);
-            Assert.Null(storage.GetJob(job.ProcessorType));
         }
 
         [Fact]

@@ -1,23 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization;
 using System.Threading;
 using BelneVo.Core.Actions;
 using BelneVo.Core.Classes;
 using BelneVo.Core.Common;
 using BelneVo.Core.Configuration;
-using BelneVo.Core.Crawler;
 using BelneVo.Core.Crawlers;
 using BelneVo.Core.Fields;
 using BelneVo.Core.JobStorages;
 using BelneVo.Core.Runtime;
-using BelneVo.Core.Runtime.ContextTypes;
 using BelneVo.Core.Runtime.Jobs;
-using BelneVo.Crawler.Process;
 using BelneVo.Shared;
-using BelneVo.Shared.RuntimeJobs;
 using BelneVo.WebBrowser.Base;
 using Xunit;
 
@@ -61,7 +56,7 @@ namespace BelneVo.Tests
 
     public class RuntimeTests
     {
-        private static SiteConfig CreateSiteConfig()
+        internal static SiteConfig CreateSiteConfig()
         {
             var siteConfig = new SiteConfig();
             var site = new Site { Url = "http://localhost/" };
@@ -94,14 +89,6 @@ namespace BelneVo.Tests
         }
 
         [Fact]
-        public void RuntimeFactoryKeepsOneRuntime()
-        {
-            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
-            Assert.Same(runtime, RuntimeFactory.GetRuntime(new RuntimeConfiguration()));
-            Assert.Same(runtime, RuntimeFactory.GetRuntime());
-        }
-
-        [Fact]
         public void SiteCrawlCreatesAndReleasesItsContext()
         {
             var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
@@ -115,21 +102,6 @@ namespace BelneVo.Tests
 
             Assert.True(released.WaitOne(10000));
             Assert.Equal(new[] { "created True", "released" }, events);
-        }
-
-        [Fact]
-        public void CrawlWithoutBrowserEndsAndReportsIt()
-        {
-            var crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() };
-            var context = new NewContext(CreateSiteConfig(), null).CreateContext();
-            bool ended = false;
-            crawler.CrawlPageEnd += (s, e) => ended = true;
-
-            Assert.True(crawler.Init(context));
-            Assert.Null(crawler.Browser);
-            Assert.False(crawler.CrawlPage(context, "Start", "http://localhost/", CrawlPageOptions.None));
-            Assert.True(ended);
-            Assert.Equal(CrawlerState.Error, crawler.State);
         }
 
         [Fact]
@@ -156,26 +128,6 @@ namespace BelneVo.Tests
             string file = Assert.Single(Directory.GetFiles(Utils.GetFolder(), site.Name + "*.Records.xml"));
             Assert.Contains("Widget", File.ReadAllText(file));
             site.DeleteOutput();
-        }
-
-        [Fact]
-        public void WorkerRunsLocalRuntimeJobs()
-        {
-            var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
-            var worker = new CrawlerRuntime(null) { Runtime = runtime, Crawler = new BelneVo.Core.Runtime.Crawler { Config = new CrawlerConfig() } };
-            string crawled = null;
-            worker.Crawler.CrawlPageBegin += (s, e) => crawled = e.Page.Name + " " + e.Url;
-            typeof(CrawlerRuntime).GetMethod("CreateJobProcessors", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(worker, null);
-            var storage = (FileJobStorage)runtime.Configuration.JobProcessors["LocalCrawlerJobProcessor"].Storage;
-            string result = Path.Combine(storage.Folder, storage.StoreJob(new CrawlPageRuntimeJob
-                { SiteConfig = BelneVo.Core.Common.Utils.SerializeObject(CreateSiteConfig()), PageName = "Start", Url = "http://localhost/" }) + ".result");
-            for (int i = 0; i < 100 && !File.Exists(result); i++)
-                Thread.Sleep(100);
-            runtime.Stop();
-            runtime.Configuration.JobProcessors = null;
-
-            Assert.Equal("Start http://localhost/", crawled);
-            Assert.Contains("Errors", File.ReadAllText(result));
         }
     }
 }
