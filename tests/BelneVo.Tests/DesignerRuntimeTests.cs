@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BelneVo.Tests
 {
-    /// <summary>The designer started and closed as Program does, each start in a domain of its own whose base is a copy
+    /// <summary>The designer started and closed as Program does, each start in a program domain whose base is a copy
     /// of the designer's folder, where DesignerRuntime keeps its configurations.</summary>
     public class DesignerRuntimeTests
     {
@@ -17,26 +17,20 @@ namespace BelneVo.Tests
             Directory.CreateDirectory(folder);
             foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(MainForm).Assembly.Location)))
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
-            Assert.False(Start(folder));
-            Assert.True(Start(folder));
+            Ui.InProgramDomain(() => Assert.False(Restart()), folder);
+            Ui.InProgramDomain(() => Assert.True(Restart()), folder);
             Directory.Delete(folder, true);
         }
 
         /// <summary>Gives LocalServices of the crawler settings loaded at start, and sets it before closing.</summary>
-        static bool Start(string folder)
+        static bool Restart()
         {
-            var domain = AppDomain.CreateDomain("designer", null, new AppDomainSetup { ApplicationBase = folder });
-            domain.DoCallBack(() =>
-            {
-                SplashForm.Display();
-                var form = new MainForm();
-                form.Show();
-                AppDomain.CurrentDomain.SetData("LocalServices", form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices);
-                form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices = true;
-                form.Close();
-            });
-            bool localServices = (bool)domain.GetData("LocalServices");
-            AppDomain.Unload(domain);
+            SplashForm.Display();
+            var form = new MainForm();
+            form.Show();
+            bool localServices = form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices;
+            form.DesignerRuntime.Runtime.CrawlerConfig.LocalServices = true;
+            form.Close();
             return localServices;
         }
     }
