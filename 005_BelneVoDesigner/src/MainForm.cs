@@ -22,6 +22,7 @@ using DxExtensions=BelneVo.Core.Common.DxExtensions;
 
 using log4net;
 
+using BelneVo.Controls;
 using BelneVo.Controls.PageCrawlersView;
 using BelneVo.Core;
 using BelneVo.Core.Access;
@@ -151,6 +152,9 @@ namespace BelneVo.Designer
     private void MenuItem_File_ViewConfig_ItemClick(object sender, ItemClickEventArgs e)
     {
       UseDesignerContextSiteConfig();
+      var form = new SourceForm();
+      form.memoEdit1.Text = Utils.SerializeObject(DesignerRuntime.Runtime.SiteConfigManager.Config);
+      form.Show();
     }
 
     private void MenuItem_Page_ViewSource_ItemClick(object sender, ItemClickEventArgs e)
@@ -273,7 +277,15 @@ namespace BelneVo.Designer
     }
 
     private void MenuItem_Macro_Edit_ItemClick(object sender, ItemClickEventArgs e)
-    {}
+    {
+      TreeItem node = _designer.TreeControl.FocusedNode;
+      var mp = node == null ? null : node.NativeObject as IMacroProject;
+      if (mp != null)
+      {
+        _designer.MacroEditor.SetMacroProject(mp.MacroProject);
+        _designer.MacroEditor.MacroNode = mp;
+      }
+    }
 
     /// <summary>
     /// Returns quietly until the log panel's handle exists; before that Invoke would throw. The

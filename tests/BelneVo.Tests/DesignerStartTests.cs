@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BelneVo.Core.Actions;
 using BelneVo.Core.Classes;
@@ -6,6 +7,7 @@ using BelneVo.Core.Common;
 using BelneVo.Core.Controls;
 using BelneVo.Core.Converters;
 using BelneVo.Core.Interfaces;
+using BelneVo.Core.Macros;
 using BelneVo.Core.Tree;
 using BelneVo.Designer;
 using BelneVo.Designer.FormPlugins;
@@ -26,6 +28,9 @@ namespace BelneVo.Tests
                 form.Show();
             return form;
         }
+
+        static void Click(MainForm form, string item) =>
+            typeof(MainForm).GetMethod(item + "_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
 
         [Fact]
         public void DesignerOpensItsWindowWithThePanelsOfItsPluginsAndTheSiteConfigInItsTree() => Ui.InProgramDomain(() =>
@@ -49,6 +54,32 @@ namespace BelneVo.Tests
                     new TreeControlMouseEventArgs(designer.TreeControl.GetAbstractObjectTreeItem(regex), new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
             Assert.Equal("Price: 10 EUR 10", shown);
             Assert.Equal(@"\d+", regex.Regex);
+        });
+
+        [Fact]
+        public void MacroEditLoadsTheFocusedNodesMacroIntoTheMacroPanel() => Ui.InProgramDomain(() =>
+        {
+            MainForm form = Start();
+            IDesigner designer = form.DesignerRuntime.Designer;
+            var action = new MacroAction { MacroProject = new MacroProject("C#", "// the node's macro") };
+            designer.Context.SiteConfig.Sites.Add(new Site { Pages = { new Page { Actions = { action } } } });
+            designer.TreeControl.FocusNode(designer.TreeControl.GetAbstractObjectTreeItem(action));
+            designer.MacroEditor.SetMacroProject(new MacroProject("C#", "// another macro"));
+            Click(form, "MenuItem_Macro_Edit");
+            Assert.Same(action, designer.MacroEditor.MacroNode);
+            Assert.Equal("// the node's macro", ((Designer.Macros.MacroEditor)designer.MacroEditor).CodeEditorForm.GetActiveTabText());
+        });
+
+        [Fact]
+        public void ViewConfigurationFileShowsTheTreesConfigurationAsSaveWritesIt() => Ui.InProgramDomain(() =>
+        {
+            MainForm form = Start();
+            IDesigner designer = form.DesignerRuntime.Designer;
+            designer.Context.SiteConfig.Sites.Add(new Site { Name = "Unsaved site" });
+            Click(form, "MenuItem_File_ViewConfig");
+            var shown = Application.OpenForms.OfType<BelneVo.Controls.SourceForm>().Single();
+            Assert.Equal(Utils.SerializeObject(designer.Context.SiteConfig), shown.memoEdit1.Text);
+            Assert.Contains("Unsaved site", shown.memoEdit1.Text);
         });
     }
 }
