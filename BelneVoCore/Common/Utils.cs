@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
@@ -22,6 +23,8 @@ namespace BelneVo.Core.Common
 
         public const string Ie8BrowserClass = "BelneVo.WebBrowser.InternetExplorer8.Ie8WebBrowser";
         public const string Ie9BrowserClass = "BelneVo.WebBrowser.InternetExplorer9.Ie9WebBrowser";
+        /// <summary>The developers' address: the Help panel's Contact button and SendLogFile use it.</summary>
+        public const string ContactAddress = "info@vendor.example";
 
         #region XML
 
@@ -269,11 +272,28 @@ namespace BelneVo.Core.Common
         }
 
         /// <summary>
-        /// The code base names no receiver for log files, so the file is only reported in the log.
+        /// Mails the log file to the developers (ContactAddress) through the mail server, port and sender that the
+        /// program's configuration file names (system.net/mailSettings). The file is read while log4net still
+        /// writes it; a failed send is logged in one line.
         /// </summary>
         public static void SendLogFile(string fileName)
         {
-            Log.Info("Log file " + fileName + (File.Exists(fileName) ? "" : " (missing)") + " not sent: no receiver configured");
+            try
+            {
+                using (FileStream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (MailMessage message = new MailMessage { Subject = "Log file " + System.IO.Path.GetFileName(fileName), Body = "" })
+                using (SmtpClient client = new SmtpClient())
+                {
+                    message.To.Add(ContactAddress);
+                    message.Attachments.Add(new Attachment(stream, System.IO.Path.GetFileName(fileName), "text/plain"));
+                    client.Send(message);
+                }
+                Log.Info("Log file " + fileName + " sent to " + ContactAddress);
+            }
+            catch (Exception ex)
+            {
+                Log.Warn("Log file " + fileName + " not sent: " + ex.GetBaseException().Message);
+            }
         }
 
         #endregion

@@ -1,7 +1,12 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BelneVo.Controls.Tree;
 using BelneVo.Core.Actions;
@@ -197,6 +202,55 @@ namespace BelneVo.Tests
                 _designer.MacroEditor.ReplayMacro();
             }
             Assert.True(_designer.Context.Data.ContainsKey("replayed"));
+        }
+
+        [Fact]
+        public void SendLogFileMailsTheLogThroughTheShippedMailSettings()
+        {
+            // An SMTP server on a free port that takes one mail and gives its lines (netDumbster, under mono, drops
+            // every mail with an attachment).
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var mail = Task.Run(() =>
+            {
+                using (var client = listener.AcceptTcpClient())
+                using (var reader = new StreamReader(client.GetStream()))
+                using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+                {
+                    var lines = new List<string>();
+                    writer.WriteLine("220 localhost");
+                    for (string line = reader.ReadLine(); line != null && line != "QUIT"; line = reader.ReadLine())
+                    {
+                        if (line == "DATA")
+                        {
+                            writer.WriteLine("354 Go on");
+                            for (line = reader.ReadLine(); line != null && line != "."; line = reader.ReadLine())
+                                lines.Add(line);
+                        }
+                        writer.WriteLine("250 OK");
+                    }
+                    writer.WriteLine("221 Bye");
+                    return lines;
+                }
+            });
+            // The designer's configuration file pointed at that port, and a log beside it.
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string config = Path.Combine(folder, "BelneVo.Designer.exe.config");
+            File.WriteAllText(config, File.ReadAllText(Path.Combine(Data, "BelneVo.Designer.exe.config"))
+                .Replace("port=\"2525\"", "port=\"" + ((IPEndPoint)listener.LocalEndpoint).Port + "\""));
+            File.WriteAllText(Path.Combine(folder, "BelneVo.Designer.log"), "first line\r\nsecond line\r\n");
+            Ui.InProgramDomain(() => Utils.SendLogFile(Path.Combine(
+                Path.GetDirectoryName(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile), "BelneVo.Designer.log")), config: config);
+            bool received = mail.Wait(10000);
+            listener.Stop();
+            Directory.Delete(folder, true);
+            Assert.True(received);
+            Assert.Contains("To: " + Utils.ContactAddress, mail.Result);
+            // The attachment's base64 lines, after the blank line that ends its headers.
+            int headers = mail.Result.FindIndex(line => line.Contains("filename=BelneVo.Designer.log"));
+            string base64 = string.Concat(mail.Result.Skip(mail.Result.IndexOf("", headers) + 1).TakeWhile(line => line != ""));
+            Assert.Equal("first line\r\nsecond line\r\n", Encoding.UTF8.GetString(Convert.FromBase64String(base64)));
         }
     }
 }

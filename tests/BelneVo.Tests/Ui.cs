@@ -16,13 +16,14 @@ namespace BelneVo.Tests
     {
         /// <summary>Runs the test in an application domain whose base folder is the programs' folder (or a copy of it),
         /// where they find their data files, and whose process-wide objects (runtime, modes, main window) start afresh,
-        /// as in a program just started. The domain is not unloaded: mono aborts unloading one that has used WCF.</summary>
-        public static void InProgramDomain(Action test, string folder = null)
+        /// as in a program just started, with the given application configuration file. The domain is not unloaded: mono
+        /// aborts unloading one that has used WCF.</summary>
+        public static void InProgramDomain(Action test, string folder = null, string config = null)
         {
             // Mono leaves an assembly that another domain loaded first out of this domain's GetAssemblies(), where the
             // tests' own reflection over loaded types (plugins, jobs) looks: so this domain loads them first.
             typeof(Ui).Assembly.GetReferencedAssemblies().ToList().ForEach(name => Assembly.Load(name));
-            var domain = AppDomain.CreateDomain("Program", null, new AppDomainSetup { ApplicationBase = folder ?? Path.GetDirectoryName(typeof(Ui).Assembly.Location) });
+            var domain = AppDomain.CreateDomain("Program", null, new AppDomainSetup { ApplicationBase = folder ?? Path.GetDirectoryName(typeof(Ui).Assembly.Location), ConfigurationFile = config });
             ((Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName)).Run(test);
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Docking;
+using BelneVo.Core.Common;
 using BelneVo.Core.Plugins;
 using log4net;
 using BelneVo.Utilities;
@@ -87,7 +88,7 @@ namespace BelneVo.Designer.FormPlugins
 		private void ToolStripButton_Contact_Click(object sender, EventArgs e)
 		{
 			// A mailto link hands off to the system mail client rather than loading a page.
-			webBrowser1.Navigate("mailto:info@vendor.example");
+			webBrowser1.Navigate("mailto:" + Utils.ContactAddress);
 		}
 
 		private void ToolStripButton_Samples_Click(object sender, EventArgs e)
