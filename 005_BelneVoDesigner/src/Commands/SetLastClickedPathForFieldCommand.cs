@@ -32,8 +32,8 @@ namespace BelneVo.Designer.Commands
 
       _path = _field.Path;
 
-      // For any MaxCount other than 1, the first clicked path is used as it is.
-      if (_field.MaxCount != 1)
+      // For a MaxCount of 1, the first clicked path is used as it is.
+      if (_field.MaxCount == 1)
       {
         _field.Path = Controller.Mode.Current.GetClickedElement(0).Path;
         _pathSet = true;
