@@ -19,6 +19,7 @@ using BelneVo.Core.Runtime;
 using BelneVo.Designer;
 using BelneVo.Designer.Controller;
 using BelneVo.Designer.FormPlugins;
+using BelneVo.WebBrowser.Base;
 using Xunit;
 
 namespace BelneVo.Tests
@@ -100,6 +101,27 @@ namespace BelneVo.Tests
             _designer.TreeControl.FocusNode(_designer.TreeControl.GetAbstractObjectTreeItem(page));
             var action = _designer.AddFilteredAction<LinkAction>(null, new TagFilter(), false);
             Assert.Same(action, page.Actions.Single());
+            _designer.Undo();
+            Assert.Empty(page.Actions);
+        }
+
+        class FakeInput : FakeElement, IValueHtmlElement
+        {
+            public FakeInput() : base("input", "name=q", "value=typed") { }
+            public string GetValue() => Value;
+            public bool SetValue(string value) { Value = value; return true; }
+        }
+
+        [Fact]
+        public void StoredInputIsUndoneAndWithoutAPageUndoDoesNothing()
+        {
+            _designer.StoreInput(new FakeInput());
+            _designer.Undo();
+            AddSiteWithPages(1);
+            var page = Config.Sites[0].Pages[0];
+            _designer.TreeControl.FocusNode(_designer.TreeControl.GetAbstractObjectTreeItem(page));
+            _designer.StoreInput(new FakeInput());
+            Assert.Equal("typed", page.Actions.OfType<InputAction>().Single().Value);
             _designer.Undo();
             Assert.Empty(page.Actions);
         }

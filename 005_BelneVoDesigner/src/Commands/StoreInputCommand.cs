@@ -34,6 +34,8 @@ namespace BelneVo.Designer.Commands
 
     protected override void ExecuteCore()
     {
+      _inputAction = null;
+      _actionList = null;
       var page = Designer.GetPage();
 
       if (page == null)
@@ -60,9 +62,9 @@ namespace BelneVo.Designer.Commands
 
         if (result == DialogResult.Yes)
         {
-          // The new value is stored, not the old one, so undo writes back the value just set.
-          _prevValue = value;
+          // The old value is stored so undo can write it back.
           _inputAction = action as InputAction;
+          _prevValue = _inputAction.Value;
           _inputAction.Value = value;
           return;
         }
@@ -73,7 +75,7 @@ namespace BelneVo.Designer.Commands
         }
       }
 
-      // An empty previous value tells undo to remove the added action.
+      // A set action list tells undo to remove the added action.
       _prevValue = "";
       _inputAction = new InputAction { RootFilter = filter, Value = value };
       _actionList = page.Actions;
@@ -86,15 +88,15 @@ namespace BelneVo.Designer.Commands
     }
 
     /// <summary>
-    /// Throws if execute returned early, because _actionList or _inputAction stays null.
+    /// Does nothing if execute returned early, because _actionList and _inputAction stay null.
     /// </summary>
     protected override void UnExecuteCore()
     {
-      // An overwritten value that was empty cannot be told apart from an added action here, so the
-      // action is removed instead.
-      if (!string.IsNullOrEmpty(_prevValue))
+      // Without an action list the value was overwritten, so the previous value is written back.
+      if (_actionList == null)
       {
-        _inputAction.Value = _prevValue;
+        if (_inputAction != null)
+          _inputAction.Value = _prevValue;
         _prevValue = "";
         return;
       }
