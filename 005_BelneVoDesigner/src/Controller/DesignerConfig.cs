@@ -69,6 +69,7 @@ namespace BelneVo.Designer.Controller
             BrowserPlugins = new BrowserPluginList();
             FormPlugins = new FormPluginList();
             TreePlugins = new TreePluginList();
+            ProxyPlugins = new ProxyPluginList();
             Actions = new ActionList();
             Filters = new FilterList();
             Converters = new ConverterList();
@@ -90,7 +91,7 @@ namespace BelneVo.Designer.Controller
             ActionBase.GetTypes().ToList().ForEach(type=>Actions.Add(Activator.CreateInstance(type) as ActionBase));
             Filter.GetTypes().ToList().ForEach(type => Filters.Add(Activator.CreateInstance(type) as Filter));
             Converter.GetTypes().ToList().ForEach(type => Converters.Add(Activator.CreateInstance(type) as Converter));
-            Extension.GetTypes().ToList().ForEach(type => Waits.Add(Activator.CreateInstance(type) as Wait));
+            Wait.GetTypes().ToList().ForEach(type => Waits.Add(Activator.CreateInstance(type) as Wait));
             DataSource.GetTypes().ToList().ForEach(type => DataSources.Add(Activator.CreateInstance(type) as DataSource));
         }
 
