@@ -261,7 +261,10 @@ namespace BelneVo.Designer.Controller
     private bool SaveCrawlerConfig()
     {
       var configManager = new CrawlerConfigManager(null) { Config = Runtime.CrawlerConfig };
-      return configManager.Save(_crawlerConfigFileName) != null;
+      var fileName = string.IsNullOrEmpty(Designer.Configuration.CrawlerConfigFileName)
+        ? _crawlerConfigFileName
+        : Utils.SetUrlScheme("file://", CommonUtils.GetFileName(Designer.Configuration.CrawlerConfigFileName));
+      return configManager.Save(fileName) != null;
     }
 
     private bool SaveDesignerConfig()
