@@ -69,6 +69,17 @@ namespace BelneVo.Designer.Controller
 			Mode.OnSet += Mode_OnSet;
 		}
 
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				_timer.Stop();
+				_timer.Dispose();
+				Mode.OnSet -= Mode_OnSet;
+			}
+			base.Dispose(disposing);
+		}
+
 
 		#region WebBrowser
 
@@ -780,9 +791,10 @@ namespace BelneVo.Designer.Controller
 			}
 
 			// Both are updated whether or not the event was raised, so each element's value is
-			// compared only against its value from the previous tick.
+			// compared only against its value from when it was entered.
 			_prevActiveElement = SrcElement;
-			_prevValue = curValue;
+			_prevValue = SrcElement is IValueHtmlElement ?
+				((IValueHtmlElement)SrcElement).GetValue() : null;
 		}
 
 		private void ForceDocumentCompleted()
