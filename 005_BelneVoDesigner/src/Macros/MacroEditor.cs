@@ -245,6 +245,7 @@ namespace BelneVo.Designer.Macros
 
 		public void AddClickMacro(IBrowserElement element, int x, int y, MouseButtons buttons)
 		{
+			CurrentClickMode = DetectClickMode(element);
 			switch (CurrentClickMode)
 			{
 				case ClickMode.Element:
