@@ -10,6 +10,7 @@ using BelneVo.Core.Interfaces;
 using BelneVo.Core.Macros;
 using BelneVo.Core.Tree;
 using BelneVo.Designer;
+using BelneVo.Designer.Controller;
 using BelneVo.Designer.FormPlugins;
 using DevExpress.XtraBars.Docking;
 using Xunit;
@@ -80,6 +81,27 @@ namespace BelneVo.Tests
             var shown = Application.OpenForms.OfType<BelneVo.Controls.SourceForm>().Single();
             Assert.Equal(Utils.SerializeObject(designer.Context.SiteConfig), shown.memoEdit1.Text);
             Assert.Contains("Unsaved site", shown.memoEdit1.Text);
+        });
+
+        [Fact]
+        public void MultipleFieldIsMadeOnEscOnlyFromTwoClickedElements() => Ui.InProgramDomain(() =>
+        {
+            IDesigner designer = Start().DesignerRuntime.Designer;
+            var page = new Page();
+            designer.Context.SiteConfig.Sites.Add(new Site { Pages = { page } });
+            designer.TreeControl.FocusNode(designer.TreeControl.GetAbstractObjectTreeItem(page));
+            FakeElement b0 = new FakeElement("b"), b1 = new FakeElement("b");
+            new FakeDocument().Add(new FakeElement("html").Add(new FakeElement("body").Add(b0, b1)));
+            designer.AddMultipleField();
+            Mode.Current.Click(b0, "/HTML[0]/BODY[0]/B[0]");
+            Mode.Current.SkipToMode.Set();
+            Assert.Empty(page.Actions);
+            designer.AddMultipleField();
+            Mode.Current.Click(b0, "/HTML[0]/BODY[0]/B[0]");
+            Mode.Current.Click(b1, "/HTML[0]/BODY[0]/B[1]");
+            Mode.Current.SkipToMode.Set();
+            // With no browser no element matches the field, so only the parse action it goes to is added.
+            Assert.IsType<FieldParseAction>(page.Actions.Single());
         });
     }
 }

@@ -16,9 +16,12 @@ namespace BelneVo.Designer.Modes
             // Runs when the mode ends, not on a click count.
             OnEnd += () =>
                          {
-                             // Built from every element clicked before Esc; nothing here enforces
-                             // the "at least 2" asked for in the message.
-                             Field field = Field.Create(GetClickedHtmlElements());
+                             // Built from every element clicked before Esc; skipped unless
+                             // the "at least 2" asked for in the message were clicked.
+                             var elements = GetClickedHtmlElements();
+                             if (elements.Count < 2)
+                                 return;
+                             Field field = Field.Create(elements);
                              Designer.AddField(field);
                          };
         }
