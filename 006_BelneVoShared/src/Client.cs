@@ -120,7 +120,8 @@ namespace BelneVo.Shared
 
         /// <summary>
         /// Returns the GUID stored under HKLM, creating the key and the value the first time.
-        /// Writing needs write access to HKLM, and any failure returns "".
+        /// An existing value is read without write access; if HKLM cannot be written, the GUID is
+        /// kept under HKCU instead, and "" is returned only when both fail.
         /// </summary>
         private static string GetUniqueClientId()
         {
@@ -128,6 +129,9 @@ namespace BelneVo.Shared
 
             try
             {
+                RegistryKey readKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\BelneVo.com\\BelneVo");
+                if (readKey != null && readKey.GetValue("UniqueClientId") is string)
+                    return (string) readKey.GetValue("UniqueClientId");
                 RegistryKey key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\BelneVo.com\\BelneVo", true);
                 if (key == null)
                     key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\BelneVo.com\\BelneVo", RegistryKeyPermissionCheck.ReadWriteSubTree);                
@@ -152,6 +156,20 @@ namespace BelneVo.Shared
             catch (Exception ex)
             {
                 Log.Error("", ex);
+                try
+                {
+                    RegistryKey userKey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\BelneVo.com\\BelneVo");
+                    id = userKey.GetValue("UniqueClientId") as string ?? "";
+                    if (id == "")
+                    {
+                        id = Guid.NewGuid().ToString();
+                        userKey.SetValue("UniqueClientId", id);
+                    }
+                }
+                catch (Exception userEx)
+                {
+                    Log.Error("", userEx);
+                }
             }
 
             return id;
