@@ -90,8 +90,8 @@ namespace BelneVo.WebBrowser.Dispatcher {
         }
 
         /// <summary>
-        /// Mouse and authentication events give subscribers e.Clone() instead of e. Changes a
-        /// subscriber makes to those args are not made on the object the control raised.
+        /// Mouse events give subscribers e.Clone() instead of e. Changes a subscriber makes to
+        /// those args are not made on the object the control raised. Authentication passes e itself.
         /// </summary>
         private void InvokeElementContextMenu(object sender, BrowserMouseEventArgs e) {
             if (ElementContextMenu == null) return;
@@ -120,7 +120,7 @@ namespace BelneVo.WebBrowser.Dispatcher {
 
         private void InvokeAuthenticationRequest(object sender, BrowserWebBrowserAuthenticateEventArgs e) {
             if (AuthenticationRequest == null) return;
-            AuthenticationRequest(this, (BrowserWebBrowserAuthenticateEventArgs)e.Clone());
+            AuthenticationRequest(this, e);
         }
         #region IAbstractWebBrowser
 
@@ -142,7 +142,7 @@ namespace BelneVo.WebBrowser.Dispatcher {
         }
 
         public object ExecuteScript(string script) {
-            return (bool)bbc.Invoke(new BrowserDispatcher(() => {
+            return bbc.Invoke(new BrowserDispatcher(() => {
                 return bbc.ExecuteScript(script);
             }));
         }
