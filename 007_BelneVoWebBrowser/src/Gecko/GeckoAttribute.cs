@@ -91,9 +91,8 @@ namespace BelneVo.WebBrowser.Gecko
 		{
 			get
 			{
-				// This is a direct COM cast. Unlike the QueryInterface calls elsewhere, it throws
-				// InvalidCastException when the owner is not an HTML element.
-				return GeckoElement.Create((nsIDOMHTMLElement)_domAttr.GetOwnerElement());
+				// This is a safe COM cast. It yields null when the owner is not an HTML element.
+				return GeckoElement.Create(_domAttr.GetOwnerElement() as nsIDOMHTMLElement);
 			}
 		}
 		#endregion
