@@ -61,6 +61,10 @@ namespace BelneVo.WebBrowser.Gecko
 			get
 			{
                 nsIDOMHTMLCollection col = _list as nsIDOMHTMLCollection;
+                if (col == null)
+                {
+                    return null;
+                }
                 
                 return GeckoElement.Create((nsIDOMHTMLElement)col.NamedItem(new nsAString(name)));
             }

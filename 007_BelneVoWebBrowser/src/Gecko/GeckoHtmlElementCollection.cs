@@ -46,6 +46,19 @@ namespace BelneVo.WebBrowser.Gecko
 			}
 		}
 
+		public override IBrowserElement this[string name]
+		{
+			get
+			{
+				// Looked up in this collection's own source, since the base list is null.
+				if (_collection == null)
+				{
+					return null;
+				}
+				return GeckoElement.Create((nsIDOMHTMLElement)_collection.NamedItem(new nsAString(name)));
+			}
+		}
+
 		#endregion
 	}
 }
