@@ -329,10 +329,10 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         /// <returns>the value of the attribute <code>null</code> if attribute doesn't exist</returns>
         public virtual string GetAttribute(string attributeName)
         {
-            // getAttributeNode may return null for an attribute that is not present, and reading
-            // nodeValue is then a null dereference.
+            // getAttributeNode may return null for an attribute that is not present, and the
+            // value is then taken as null.
             var a = ((IHTMLElement4) _nativeHtmlElement).getAttributeNode(attributeName);
-            var s = a.nodeValue;
+            var s = a != null ? a.nodeValue : null;
             if (s != null)
             {
                 return s.ToString();   
@@ -362,10 +362,12 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         /// <param name="value">The new value of the attribute</param>
         public virtual void SetAttribute(string attributeName, string value)
         {
-            // Changes the value through the existing attribute node and writes it back; the node
-            // has to exist already.
+            // Changes the value through the attribute node and writes it back; a missing node is
+            // created through the owner document first.
             var ee = (IHTMLElement4) _nativeHtmlElement;
             var attr = ee.getAttributeNode(attributeName);
+            if (attr == null)
+                attr = ((IHTMLDocument5) GetDocument()).createAttribute(attributeName);
             attr.nodeValue = value;
             ee.setAttributeNode(attr);
         }
@@ -689,12 +691,11 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                 return;
             }
 
-            // The computed style comes from this element, not from the element being checked, so
-            // on each level up the same styles are compared again.
-            var stls = GetCurrentStyle();
-            // The keys match the IHTMLCurrentStyle property names; if the style read failed, the
-            // dictionary is empty and the lookup throws.
-            if (stls["display"].ToLower() == "none" || stls["visibility"].ToLower() == "hidden")
+            // The computed style is read from the element being checked, so stylesheet rules on
+            // each level up are taken into account.
+            var stls = ((IHTMLElement2) element).currentStyle;
+            if (string.Equals(stls.display, "none", StringComparison.OrdinalIgnoreCase) ||
+                string.Equals(stls.visibility, "hidden", StringComparison.OrdinalIgnoreCase))
             {
                 return;
             }
