@@ -483,12 +483,13 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// A new wrapper is built on each read, even when the input is not inside a form.
+        /// A new wrapper is built on each read; null when the input is not inside a form.
         /// </summary>
         public IBrowserHtmlFormElement Form
         {
             get
             {
+                if (_input.form == null) return null;
                 return new Ie8HtmlFormElement(_input.form, OwnerDocument);
             }
         }
@@ -601,8 +602,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 
         /// <summary>
         /// For a checkbox the string must parse as a boolean ("True"/"False", any case), otherwise
-        /// bool.Parse throws before anything changes. The same string is then also written to the
-        /// value attribute, so a checkbox's value becomes "True" or "False".
+        /// bool.Parse throws before anything changes. A checkbox's value attribute is left as it is.
         /// </summary>
         public bool SetValue(string value)
         {
@@ -611,9 +611,9 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             {
                 case "checkbox":
                     _input.@checked = bool.Parse(value);
-                    break;
+                    return true;
             }
-            // Runs for every type, checkbox included, after the checked state has been set.
+            // Runs for every type other than checkbox.
             _input.value = value;
             return true;
         }
@@ -977,7 +977,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         /// </summary>
         public IBrowserHtmlFormElement Form
         {
-            get { return new Ie8HtmlFormElement(_select.form, OwnerDocument); } 
+            get { return _select.form == null ? null : new Ie8HtmlFormElement(_select.form, OwnerDocument); } 
         }
 
         public int Length
@@ -1068,12 +1068,11 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// The element is passed as its native DOM element. The 'before' argument is handed to the
-        /// native add call as given, not unwrapped.
+        /// The element and the 'before' argument are both passed as their native DOM elements.
         /// </summary>
         public void Add(IBrowserElement element, IBrowserElement before)
         {
-            _select.add((element as IBrowserNode).DomObject as IHTMLElement, before);
+            _select.add((element as IBrowserNode).DomObject as IHTMLElement, before == null ? null : (before as IBrowserNode).DomObject);
         }
 
         public void Remove(int index)
