@@ -150,9 +150,13 @@ namespace BelneVo.WebBrowser.InternetExplorer8
                     return null;
                 }
 
-                // Unlike the index lookup, this path has no match check. Once the name is
-                // non-empty and the collection exists, a node is always returned.
+                // A name that the element does not have returns null.
                 var attrNode = (IHTMLDOMAttribute)_attrs3.getNamedItem(name);
+                if (attrNode == null)
+                {
+                    return null;
+                }
+
                 return new IE8AttributeNode(attrNode, _ownerElement, _ownerDocument);
             }
         }
