@@ -648,7 +648,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// Recurses up parentElement; reaching the document or body gives false, so the result
+        /// Recurses up parentElement; reaching the document or body gives true, so the result
         /// depends on how the chain ends.
         /// </summary>
         private void IsVisible(mshtml.IHTMLElement element, ref bool res)
@@ -657,16 +657,17 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             var doc = GetDocument() as mshtml.IHTMLDocument2;
             if (doc == null || element == doc || element == doc.body)
             {
+                res = doc != null;
                 return;
             }
             if (element.style.display == "none" || element.style.visibility == "hidden")
             {
                 return;
             }
-            // The computed style read here is always this node's own, not the element currently
-            // being visited, and a missing key would throw.
-            var styleDict = GetCurrentStyle();
-            if (styleDict["display"].ToLower() == "none" || styleDict["visibility"].ToLower() == "hidden")
+            // The computed style read here is that of the element currently being visited.
+            var element2 = element as mshtml.IHTMLElement2;
+            var currentStyle = element2 != null ? element2.currentStyle : null;
+            if (currentStyle != null && ((currentStyle.display ?? "").ToLower() == "none" || (currentStyle.visibility ?? "").ToLower() == "hidden"))
             {
                 return;
             }
