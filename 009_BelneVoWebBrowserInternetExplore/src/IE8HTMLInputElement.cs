@@ -130,13 +130,13 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// Wraps the owning form on every read; with no owning form the wrapper holds null, and its
-        /// accessors return null.
+        /// Wraps the owning form on every read; null when the input is not inside a form.
         /// </summary>
         public IBrowserHtmlFormElement Form
         {
             get
             {
+                if (_input.form == null) return null;
                 return new IE8HTMLFormElement(_input.form, _ownerDocument);
             }
         }

@@ -23,12 +23,13 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// Wraps the owning form on every read, even when that form is null.
+        /// Wraps the owning form on every read; null when the select is not inside a form.
         /// </summary>
         public IBrowserHtmlFormElement Form
         {
             get
             {
+                if (_select.form == null) return null;
                 return new IE8HTMLFormElement(_select.form, _ownerDocument);
             }
         }
