@@ -125,11 +125,11 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 
         /// <summary>
         /// The element must be a node wrapper whose DOM object is a native element. The native
-        /// 'before' argument receives the wrapper object itself, not its DOM object.
+        /// 'before' argument receives the DOM object of the 'before' wrapper, or null.
         /// </summary>
         public void Add(IBrowserElement element, IBrowserElement before)
         {
-            _select.add(((IBrowserNode)element).DomObject as IHTMLElement, before);
+            _select.add(((IBrowserNode)element).DomObject as IHTMLElement, before != null ? (object)((IBrowserNode)before).DomObject : null);
         }
 
         public void Remove(int index)
