@@ -240,9 +240,9 @@ namespace BelneVo.WebBrowser.InternetExplorer8
                 if ( _nativeHtmlDomNode != null && _nativeHtmlDomNode.nodeType == 1 ) {
                     var elt = _nativeHtmlDomNode as mshtml8.IHTMLElement5;
                     if ( elt != null ) {
-                        // The cast to IE8ElementNode assumes every element-type node is wrapped by
-                        // that subclass, which Create does.
-                        return new IE8AttributeNamedNodeMap( elt.attributes, (IE8ElementNode)this, _ownerDocument);
+                        // A plain IE8Node over an element is wrapped again through Create, which
+                        // gives the IE8ElementNode subclass.
+                        return new IE8AttributeNamedNodeMap( elt.attributes, (this as IE8ElementNode) ?? (IE8ElementNode)Create(_nativeHtmlDomNode, _ownerDocument), _ownerDocument);
                     }
                 }
                 return null;
