@@ -63,13 +63,18 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 		}
 
 		/// <summary>
-		/// Looks an option up by name; the result is wrapped without a check for a missing option.
+		/// Looks an option up by name; returns null when no option has that name.
 		/// </summary>
 		public IBrowserElement this[string name]
 		{
 			get
 			{
-				return new IE8HTMLOptionElement((IHTMLOptionElement)_selectElement.item(name, 0), this._ownerDocument);
+				IHTMLOptionElement option = (IHTMLOptionElement)_selectElement.item(name, 0);
+				if (option == null)
+				{
+					return null;
+				}
+				return new IE8HTMLOptionElement(option, this._ownerDocument);
 			}
 		}
 
