@@ -50,8 +50,11 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 		{
 			get
 			{
-				// Always builds a wrapper, even for a top-level sheet with no parent.
-				return new IE8StyleSheet(this._styleSheet.parentStyleSheet, this._document);
+				// Returns null for a top-level sheet with no parent.
+				IHTMLStyleSheet parent = this._styleSheet.parentStyleSheet;
+				if (parent == null)
+					return null;
+				return new IE8StyleSheet(parent, this._document);
 			}
 		}
 
