@@ -225,6 +225,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8 {
 				// parent completes after its child, the child is logged and never tracked.
 				FrameTreeNode parentFrameTree = _frameTree.FindBrowserNode (parentBrowser);
 				if (parentFrameTree != null) {
+					parentFrameTree.Children.Remove (frameTreeNode);
 					var newNode = new FrameTreeNode (parentFrameTree, e.Document, e.WebBrowser, this);
 					parentFrameTree.Children.Add (newNode);
 					if (UseEvents)
@@ -944,9 +945,10 @@ namespace BelneVo.WebBrowser.InternetExplorer8 {
 		/// a torn-down control.
 		/// </summary>
 		protected override void Dispose (bool disposing) {
-			if (disposing && components != null) {
+			if (disposing) {
 				UnadviseAllFrames ();
-				components.Dispose ();
+				if (components != null)
+					components.Dispose ();
 			}
 			base.Dispose (disposing);
 		}
