@@ -33,9 +33,9 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 			{
 				// The native item call takes its index by reference as an object.
 				object oIndex = index;
-				var frame = _frames.item(ref oIndex);
+				// The native item is the frame's window; its frame element is wrapped.
+				var frame = ((IHTMLWindow4) _frames.item(ref oIndex)).frameElement;
 				// Each access builds a new document for the frame, using the browser of the owner.
-				// A frame that is not an IHTMLElement makes this cast throw.
 				var frameDocument = new Ie8Document(((IHTMLElement) frame).document as IHTMLDocument, _document.Browser);
 				if (frame is IHTMLFrameElement)
 					return new Ie8HtmlFrameElement(frame as IHTMLFrameElement, frameDocument);

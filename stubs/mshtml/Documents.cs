@@ -55,6 +55,11 @@ namespace mshtml
         object execScript(string code, string language);
     }
 
+    public interface IHTMLWindow4
+    {
+        IHTMLFrameBase frameElement { get; }
+    }
+
     public interface IHTMLFramesCollection2
     {
         object item(ref object pvarIndex);
