@@ -54,8 +54,11 @@ namespace BelneVo.WebBrowser.InternetExplorer9 {
         if (_attrs4 == null) {
           return null;
         }
-        // Getting no match still produces a wrapper, over a null attribute, not null.
+        // A name that the element does not have returns null.
         var attr = (IHTMLDOMAttribute)_attrs4.getNamedItem(name);
+        if (attr == null) {
+          return null;
+        }
         return new Ie9AttributeNode(attr, OwnerElement, OwnerDocument);
       }
     }

@@ -15,7 +15,9 @@ namespace BelneVo.WebBrowser.InternetExplorer9 {
       // If the attribute lacks the newer interface, the field stays null and the property reads
       // below throw.
       _attr4 = attr as mshtml9.IHTMLDOMAttribute4;
-      Marshal.ChangeWrapperHandleStrength(_attr4, true);
+      if (_attr4 != null) {
+        Marshal.ChangeWrapperHandleStrength(_attr4, true);
+      }
     }
 
     /// <summary>
