@@ -35,15 +35,14 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         }
 
         /// <summary>
-        /// Each access builds new wrappers; a frame that is neither frame nor iframe yields null,
-        /// and the cast to IHTMLElement throws if the item is not an element.
+        /// Each access builds new wrappers; a frame that is neither frame nor iframe yields null.
         /// </summary>
         public IBrowserHtmlFrameBase this[int index]
         {
             get
             {
                 object i_o = index;
-                var newFrame = _frames.item(ref i_o);
+                var newFrame = ((mshtml.IHTMLWindow4)_frames.item(ref i_o)).frameElement;
                 var newDoc = new IE8Document((((mshtml.IHTMLElement)newFrame).document) as IHTMLDocument, _document.Browser);
                 
                 if (newFrame is mshtml.IHTMLFrameElement)

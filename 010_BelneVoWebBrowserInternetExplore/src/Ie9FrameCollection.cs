@@ -59,10 +59,9 @@ namespace BelneVo.WebBrowser.InternetExplorer9
                 // boxed into an object first.
                 object indexObj = index;
 
-                var h = ((mshtml.IHTMLFramesCollection2)_frames).item(ref indexObj);
+                // The native item is the frame's window; its frame element is wrapped.
+                var h = ((mshtml.IHTMLWindow4)((mshtml.IHTMLFramesCollection2)_frames).item(ref indexObj)).frameElement;
 
-                // The element cast runs before any type check, so an item that is not an
-                // IHTMLElement throws here rather than returning null.
                 var doc = new Ie9Document(((mshtml.IHTMLElement)h).document as mshtml.IHTMLDocument, _document.Browser);
 
                 // Frame is tested before iframe; an item matching neither gives null.
