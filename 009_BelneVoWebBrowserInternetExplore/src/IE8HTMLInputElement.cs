@@ -272,10 +272,12 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             string type = _input.type.ToLower();
 
             if (type == "checkbox")
+            {
                 _input.@checked = bool.Parse(value);
+                return true;
+            }
 
-            // Also runs for checkboxes, so the submitted value becomes the same "true" or "false"
-            // text that set the checked state.
+            // A checkbox's value attribute is left as it is.
             _input.value = value;
 
             return true;

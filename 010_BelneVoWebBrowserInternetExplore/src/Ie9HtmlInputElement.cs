@@ -383,10 +383,10 @@ namespace BelneVo.WebBrowser.InternetExplorer9
                 // bool.Parse accepts only "True" or "False" in any case, with surrounding spaces;
                 // anything else, or null, throws before value is touched.
                 this._input.@checked = bool.Parse(value);
+                return true;
             }
 
-            // This runs for checkboxes too, so a checkbox's value attribute becomes the same
-            // "True" or "False" string.
+            // A checkbox's value attribute is left as it is.
             this._input.value = value;
 
             // Always true; failures surface as exceptions, never as a false return.
