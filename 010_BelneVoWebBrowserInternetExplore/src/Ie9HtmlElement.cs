@@ -240,7 +240,7 @@ namespace BelneVo.WebBrowser.InternetExplorer9
         //------------------------------------------------------
         public IBrowserHtmlFormElement Form
         {
-            get { return new Ie9HtmlFormElement(_select.form, OwnerDocument); }
+            get { return _select.form == null ? null : new Ie9HtmlFormElement(_select.form, OwnerDocument); }
         }
 
         //------------------------------------------------------
