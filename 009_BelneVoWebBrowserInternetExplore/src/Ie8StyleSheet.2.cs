@@ -51,9 +51,8 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 
         public IBrowserStyleSheet ParentStyleSheet
         {
-            // Always builds a wrapper, even for a sheet with no parent, so the wrapper itself is
-            // never null.
-            get { return new Ie8StyleSheet(_styleSheet.parentStyleSheet, _document); }
+            // Returns null for a top-level sheet with no parent.
+            get { return _styleSheet.parentStyleSheet == null ? null : new Ie8StyleSheet(_styleSheet.parentStyleSheet, _document); }
         }
 
 
