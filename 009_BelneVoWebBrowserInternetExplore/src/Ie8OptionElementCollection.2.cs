@@ -75,9 +75,13 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 
         public IBrowserElement this[string name]
         {
-            // The name lookup is not range checked; the cast throws if the item found is not an
-            // option element.
-            get { return new Ie8HtmlOptionElement((IHTMLOptionElement) _selectElement.item(name, 0), _ownerDocument); }
+            // Returns null when no option has that name; the cast throws if the item found is not
+            // an option element.
+            get
+            {
+                var option = (IHTMLOptionElement) _selectElement.item(name, 0);
+                return option == null ? null : new Ie8HtmlOptionElement(option, _ownerDocument);
+            }
         }
 
         #endregion

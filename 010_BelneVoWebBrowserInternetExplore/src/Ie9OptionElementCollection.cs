@@ -81,11 +81,12 @@ namespace BelneVo.WebBrowser.InternetExplorer9
         {
             get
             {
-                // No range check: the name is passed as is to the native item lookup, so a missing
-                // name yields whatever that lookup returns, wrapped unchecked.
-                return new Ie9HtmlOptionElement(
-                    (IHTMLOptionElement)_selectElement.item(name, 0),
-                    _ownerDocument);
+                // No range check: the name is passed as is to the native item lookup, and a
+                // missing name returns null.
+                var option = (IHTMLOptionElement)_selectElement.item(name, 0);
+                if (option == null)
+                    return null;
+                return new Ie9HtmlOptionElement(option, _ownerDocument);
             }
         }
         #endregion
