@@ -13,10 +13,11 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && components != null)
+			if (disposing)
 			{
 				UnadviseAllFrames();
-				components.Dispose();
+				if (components != null)
+					components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -262,6 +262,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 						//Add a new FrameTreeNode to the parent FrameTreeNode children collection
 						var parentFrameTree = _frameTree.FindBrowserNode (parentWb);
 						if (parentFrameTree != null) {
+							parentFrameTree.Children.Remove(ft);
 							var frameTreeNode = new FrameTreeNode(parentFrameTree, e.Document, e.WebBrowser, this);
 							parentFrameTree.Children.Add(frameTreeNode);
 							if (UseEvents) {
