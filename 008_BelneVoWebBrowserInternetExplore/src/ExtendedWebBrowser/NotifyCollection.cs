@@ -9,23 +9,23 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common.ExtendedWebBrowser
     /// </summary>
     internal class NotifyCollection<T> : Collection<T>
     {
-        private EventHandler l;
+        private EventHandler _collectionChanged;
 
         public event EventHandler CollectionChanged
         {
             // Subscribing and unsubscribing lock on the instance, so concurrent handler changes
             // are not lost.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { l += value; }
+            add { _collectionChanged += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { l -= value; }
+            remove { _collectionChanged -= value; }
         }
 
         protected virtual void OnCollectionChanged(EventArgs e)
         {
-            if (l != null)
+            if (_collectionChanged != null)
             {
-                l(this, e);
+                _collectionChanged(this, e);
             }
         }
 
