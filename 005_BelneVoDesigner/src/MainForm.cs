@@ -476,7 +476,7 @@ namespace BelneVo.Designer
       ribbonControl1.Enabled = false;
       ribbonControl1.SelectedPage = ribbonPage_Design;
 
-      // The filter is removed again in Form1_FormClosing. Without that, the static application
+      // The filter is removed again in MainForm_FormClosing. Without that, the static application
       // filter list keeps calling into this form after it has closed.
       Application.AddMessageFilter(this);
     }
@@ -485,7 +485,7 @@ namespace BelneVo.Designer
     /// DesignerRuntime.Init must succeed before any _designer use. On failure the form closes
     /// before the ribbon is enabled, so no handler that reads _designer can run.
     /// </summary>
-    private void Form1_Load(object sender, EventArgs e)
+    private void MainForm_Load(object sender, EventArgs e)
     {
       if (!DesignerRuntime.Init())
       {
@@ -587,7 +587,7 @@ namespace BelneVo.Designer
       Mode.Current.MouseRecording = checkBox_Mouse.Checked;
     }
 
-    private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+    private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
     {
       Application.RemoveMessageFilter(this);
 
@@ -639,7 +639,7 @@ namespace BelneVo.Designer
       }
     }
 
-    private void Form1_KeyDown(object sender, KeyEventArgs e)
+    private void MainForm_KeyDown(object sender, KeyEventArgs e)
     {
       e.Handled = false;
     }
@@ -1995,9 +1995,9 @@ namespace BelneVo.Designer
       StatusBar = ribbonStatusBar1;
       Text = "BelneVo Web Scraper Designer";
       WindowState = FormWindowState.Maximized;
-      FormClosing += Form1_FormClosing;
-      Load += Form1_Load;
-      KeyDown += Form1_KeyDown;
+      FormClosing += MainForm_FormClosing;
+      Load += MainForm_Load;
+      KeyDown += MainForm_KeyDown;
       PreviewKeyDown += MainForm_PreviewKeyDown;
       ((ISupportInitialize)barAndDockingController1).EndInit();
       ((ISupportInitialize)dockManager1).EndInit();
