@@ -358,15 +358,15 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             // added next.
             var rect = ConvertToTagRect(el2.getBoundingClientRect());
                 
-            var el_de = d3.documentElement as mshtml.IHTMLElement2;
-            if ((el_de != null) && (d.body is mshtml.IHTMLElement2))
+            var documentElement = d3.documentElement as mshtml.IHTMLElement2;
+            if ((documentElement != null) && (d.body is mshtml.IHTMLElement2))
             {
-                var el_b = (mshtml.IHTMLElement2)d.body;
+                var body = (mshtml.IHTMLElement2)d.body;
 
                 // Depending on the document mode either the root or the body carries the scroll
                 // offset; taking the larger picks whichever is non-zero.
-                var scrollLeft = Math.Max(el_de.scrollLeft, el_b.scrollLeft);
-                var scrollTop = Math.Max(el_de.scrollTop, el_b.scrollTop);
+                var scrollLeft = Math.Max(documentElement.scrollLeft, body.scrollLeft);
+                var scrollTop = Math.Max(documentElement.scrollTop, body.scrollTop);
                 rect.left += scrollLeft;
                 rect.right += scrollLeft;
                 rect.top += scrollTop;
@@ -375,10 +375,10 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 
             // The root element's client offset is applied even when the body lacks IHTMLElement2
             // and the scroll step was skipped.
-            if (el_de != null)
+            if (documentElement != null)
             {
-                var clientLeft = el_de.clientLeft;
-                var clientTop = el_de.clientTop;
+                var clientLeft = documentElement.clientLeft;
+                var clientTop = documentElement.clientTop;
                 rect.left -= clientLeft;
                 rect.right -= clientLeft;
                 rect.top -= clientTop;
@@ -407,10 +407,10 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             // Casts to the IE8 interface, so this throws InvalidCastException if the element does
             // not implement IHTMLElement5; a non-string attribute value is returned as its
             // ToString form.
-            object xx = ((mshtml8.IHTMLElement5)_nativeHtmlElement).getAttribute(attributeName);
-            if (xx != null)
+            object value = ((mshtml8.IHTMLElement5)_nativeHtmlElement).getAttribute(attributeName);
+            if (value != null)
             {
-                return xx.ToString();
+                return value.ToString();
             }
             return null;
         }
@@ -458,8 +458,8 @@ namespace BelneVo.WebBrowser.InternetExplorer8
                 var r = (mshtml.IHTMLRect)rects.item(ref i_o);
                 // The rectangles stay in viewport coordinates with no scroll offset or padding,
                 // unlike BoundingClientRect.
-                var rr = new RectangleF((float)r.left, (float)r.top, (float)(r.right - r.left), (float)(r.bottom - r.top));
-                ret.Add(rr);
+                var rect = new RectangleF((float)r.left, (float)r.top, (float)(r.right - r.left), (float)(r.bottom - r.top));
+                ret.Add(rect);
             }
             return ret.ToArray();
         }
@@ -560,10 +560,10 @@ namespace BelneVo.WebBrowser.InternetExplorer8
             var styleDictionary = new Dictionary<string, string>();
             try
             {                
-                var studentStyle = _nativeHtmlElement.style;
+                var inlineStyle = _nativeHtmlElement.style;
                 foreach (var pi in StyleProperties)
                 {
-                    var v = studentStyle.getAttribute(pi.Name, 0);
+                    var v = inlineStyle.getAttribute(pi.Name, 0);
                     styleDictionary.Add(pi.Name, (v != null ? v.ToString() : "null"));
                 }
             }
