@@ -54,8 +54,8 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 		{    //------------------------------------------------------    
 			// Reads through IHTMLElement6; a native value that is not null is converted with
 			// ToString, so non-string attribute values come back as their text form.
-			var values = _nativeHtmlElement as IHTMLElement6;
-			var val = values.getAttribute(attributeName);
+			var element6 = _nativeHtmlElement as IHTMLElement6;
+			var val = element6.getAttribute(attributeName);
 			if (val != null)
 				return val.ToString();
 			return null;
@@ -64,10 +64,10 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 		//------------------------------------------------------
 		public override void SetAttribute(string attributeName, string value)
 		{    //------------------------------------------------------    
-			var values = _nativeHtmlElement as IHTMLElement6;
+			var element6 = _nativeHtmlElement as IHTMLElement6;
 			// The native setter takes the value by reference as an object, hence the boxed local.
 			object val = value;
-			values.setAttribute(attributeName, ref val);
+			element6.setAttribute(attributeName, ref val);
 		}
 
 		//------------------------------------------------------
@@ -213,8 +213,8 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 		{
 			get
 			{
-				var attributes = _nativeHtmlElement as IHTMLElement6;
-				return attributes.nodeName;
+				var element6 = _nativeHtmlElement as IHTMLElement6;
+				return element6.nodeName;
 			}
 		}
 
@@ -223,19 +223,19 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 		{
 			get
 			{
-				var attributes = _nativeHtmlElement as IHTMLElement6;
-				return attributes.tagName;
+				var element6 = _nativeHtmlElement as IHTMLElement6;
+				return element6.tagName;
 			}
 		}
 
 		//------------------------------------------------------
 		public override void RemoveAttribute(string attributeName)
 		{    //------------------------------------------------------    
-			var imp = _nativeHtmlElement as IHTMLElement6;
+			var element6 = _nativeHtmlElement as IHTMLElement6;
 			// Looks up the attribute node first because removal through IHTMLElement6 works on
 			// nodes, not names.
-			var node = imp.getAttributeNode(attributeName);
-			imp.removeAttributeNode(node);
+			var node = element6.getAttributeNode(attributeName);
+			element6.removeAttributeNode(node);
 		}
 
 		//------------------------------------------------------
@@ -243,8 +243,8 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 		{
 			get
 			{
-				var attributes = _nativeHtmlElement as IHTMLElement6;
-				return attributes.hasAttributes();
+				var element6 = _nativeHtmlElement as IHTMLElement6;
+				return element6.hasAttributes();
 			}
 		}
 
@@ -255,8 +255,8 @@ namespace BelneVo.WebBrowser.InternetExplorer9
 			{
 				// Attributes come through IHTMLElement5, unlike the other members which use
 				// IHTMLElement6.
-				var attributes = _nativeHtmlElement as IHTMLElement5;
-				var attributeCollection = attributes.attributes as IHTMLAttributeCollection4;
+				var element5 = _nativeHtmlElement as IHTMLElement5;
+				var attributeCollection = element5.attributes as IHTMLAttributeCollection4;
 				return new Ie9AttributeNamedNodeMap(attributeCollection, this, OwnerDocument);
 			}
 		}
