@@ -60,19 +60,19 @@ namespace BelneVo.WebBrowser.InternetExplorer9
                 object indexObj = index;
 
                 // The native item is the frame's window; its frame element is wrapped.
-                var h = ((mshtml.IHTMLWindow4)((mshtml.IHTMLFramesCollection2)_frames).item(ref indexObj)).frameElement;
+                var frame = ((mshtml.IHTMLWindow4)((mshtml.IHTMLFramesCollection2)_frames).item(ref indexObj)).frameElement;
 
-                var doc = new Ie9Document(((mshtml.IHTMLElement)h).document as mshtml.IHTMLDocument, _document.Browser);
+                var doc = new Ie9Document(((mshtml.IHTMLElement)frame).document as mshtml.IHTMLDocument, _document.Browser);
 
                 // Frame is tested before iframe; an item matching neither gives null.
-                if (h is mshtml.IHTMLFrameElement)
+                if (frame is mshtml.IHTMLFrameElement)
                 {
-                    return new Ie9HtmlFrameElement(h as mshtml.IHTMLFrameElement, doc);
+                    return new Ie9HtmlFrameElement(frame as mshtml.IHTMLFrameElement, doc);
                 }
 
-                if (h is mshtml.IHTMLIFrameElement)
+                if (frame is mshtml.IHTMLIFrameElement)
                 {
-                    return new Ie9HtmlIFrameElement(h as mshtml.IHTMLIFrameElement, doc);
+                    return new Ie9HtmlIFrameElement(frame as mshtml.IHTMLIFrameElement, doc);
                 }
 
                 return null;
