@@ -245,20 +245,20 @@ namespace BelneVo.WebBrowser.InternetExplorer8
 			// not an empty result.
 			if (!(NativeHtmlDocument2 is IDocumentSelector))
 				return null;
-			var selector9 = NativeHtmlDocument2 as IDocumentSelector;
+			var documentSelector = NativeHtmlDocument2 as IDocumentSelector;
 			// A result that is not a children collection becomes null here and is wrapped as such.
-			var col8 = selector9.querySelectorAll(selector) as IHTMLDOMChildrenCollection;
-			return new Ie8NodeCollection(col8, this);
+			var nodes = documentSelector.querySelectorAll(selector) as IHTMLDOMChildrenCollection;
+			return new Ie8NodeCollection(nodes, this);
 		}
 
 		public override IBrowserNode QuerySelector(string selector)
 		{
 			if (!(NativeHtmlDocument2 is IDocumentSelector))
 				return null;
-			var selector9 = NativeHtmlDocument2 as IDocumentSelector;
-			var el8 = selector9.querySelector(selector) as IHTMLElement;
+			var documentSelector = NativeHtmlDocument2 as IDocumentSelector;
+			var element = documentSelector.querySelector(selector) as IHTMLElement;
 			// Create picks the wrapper for the native node type; a missing match gives null.
-			return Create(el8 as IHTMLDOMNode, this);
+			return Create(element as IHTMLDOMNode, this);
 		}
 	}
 }
