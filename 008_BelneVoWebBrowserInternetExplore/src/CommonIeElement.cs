@@ -364,12 +364,12 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         {
             // Changes the value through the attribute node and writes it back; a missing node is
             // created through the owner document first.
-            var ee = (IHTMLElement4) _nativeHtmlElement;
-            var attr = ee.getAttributeNode(attributeName);
+            var element4 = (IHTMLElement4) _nativeHtmlElement;
+            var attr = element4.getAttributeNode(attributeName);
             if (attr == null)
                 attr = ((IHTMLDocument5) GetDocument()).createAttribute(attributeName);
             attr.nodeValue = value;
-            ee.setAttributeNode(attr);
+            element4.setAttributeNode(attr);
         }
 
         /// <summary>
@@ -392,9 +392,9 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         /// <param name="attributeName">Name of the attribute to remove</param>
         public virtual void RemoveAttribute(string attributeName)
         {
-            var ee = (IHTMLElement4) _nativeHtmlElement;
-            var attr = ee.getAttributeNode(attributeName);
-            ee.removeAttributeNode(attr);
+            var element4 = (IHTMLElement4) _nativeHtmlElement;
+            var attr = element4.getAttributeNode(attributeName);
+            element4.removeAttributeNode(attr);
         }
 
         /// <summary>
@@ -440,20 +440,20 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         /// <returns></returns>
         public virtual RectangleF[] GetClientRects()
         {
-            var rs = new List<RectangleF>();
-            var rinlist = _nativeHtmlElement2.getClientRects();
+            var rectangles = new List<RectangleF>();
+            var rects = _nativeHtmlElement2.getClientRects();
 
             // Each rectangle is taken as MSHTML reports it, in viewport coordinates, without the
             // scroll or border correction used by BoundingClientRect.
-            for (int j = 0; j < rinlist.length; j++)
+            for (int j = 0; j < rects.length; j++)
             {
-                object para1 = j;
-                var rc = (IHTMLRect)rinlist.item(ref para1);
+                object index = j;
+                var rc = (IHTMLRect)rects.item(ref index);
                 var rf = new RectangleF(rc.left, rc.top, rc.right - rc.left, rc.bottom - rc.top);
-                rs.Add(rf);
+                rectangles.Add(rf);
             }
 
-            return rs.ToArray();
+            return rectangles.ToArray();
         }
 
         public virtual HighlightBase Highlight
@@ -693,9 +693,9 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 
             // The computed style is read from the element being checked, so stylesheet rules on
             // each level up are taken into account.
-            var stls = ((IHTMLElement2) element).currentStyle;
-            if (string.Equals(stls.display, "none", StringComparison.OrdinalIgnoreCase) ||
-                string.Equals(stls.visibility, "hidden", StringComparison.OrdinalIgnoreCase))
+            var currentStyle = ((IHTMLElement2) element).currentStyle;
+            if (string.Equals(currentStyle.display, "none", StringComparison.OrdinalIgnoreCase) ||
+                string.Equals(currentStyle.visibility, "hidden", StringComparison.OrdinalIgnoreCase))
             {
                 return;
             }
@@ -722,8 +722,8 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
         {
             try
             {
-                var oo = DomObject as IHTMLElementRender;
-                if (oo == null)
+                var renderer = DomObject as IHTMLElementRender;
+                if (renderer == null)
                 {
                     return null;
                 }
@@ -741,7 +741,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                 using (var g = Graphics.FromImage(bitmap))
                 {
                     var hdc = g.GetHdc();
-                    oo.DrawToDC(hdc);
+                    renderer.DrawToDC(hdc);
                     // The HDC must be released before the Graphics is disposed and the bitmap is
                     // used.
                     g.ReleaseHdc(hdc);
