@@ -88,14 +88,14 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                         oleEnum.RemoteNext(1, out rgelt, out fetched);
                         if (rgelt != null)
                         {
-                            var ww = rgelt as UnsafeNativeMethods.IWebBrowser2;
-                            if (ww != null && ww.Document is IHTMLDocument2)
+                            var frameBrowser = rgelt as UnsafeNativeMethods.IWebBrowser2;
+                            if (frameBrowser != null && frameBrowser.Document is IHTMLDocument2)
                             {
-                                var dd = ww.Document as IHTMLDocument2;
-                                if ((dd.url != null && dd.url.EndsWith(frSrc)) ||
-                                    (dd.referrer != null && dd.referrer.EndsWith(frSrc)))
+                                var frameDocument = frameBrowser.Document as IHTMLDocument2;
+                                if ((frameDocument.url != null && frameDocument.url.EndsWith(frSrc)) ||
+                                    (frameDocument.referrer != null && frameDocument.referrer.EndsWith(frSrc)))
                                 {
-                                    return dd;
+                                    return frameDocument;
                                 }
                             }
                         }
@@ -166,12 +166,12 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
                     if (result == 0)
                     {
                         var isp1 = res as IServiceProvider;
-                        var gg = typeof(UnsafeNativeMethods.IWebBrowser2).GUID;
+                        var webBrowser2Guid = typeof(UnsafeNativeMethods.IWebBrowser2).GUID;
                         object res1;
                         if (isp1 != null)
                         {
                             result = isp1.QueryService(ref SID_SWebBrowserApp,
-                                                  ref gg,
+                                                  ref webBrowser2Guid,
                                                   out res1);
                             if (result == 0)
                                 return res1 as UnsafeNativeMethods.IWebBrowser2;
