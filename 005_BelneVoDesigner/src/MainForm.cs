@@ -1038,10 +1038,10 @@ namespace BelneVo.Designer
       {
         return;
       }
-      var r = new Dom();
-      r.Init(_designer.Context);
-      _designer.Context.Document.Dom = r;
-      r.Process();
+      var dom = new Dom();
+      dom.Init(_designer.Context);
+      _designer.Context.Document.Dom = dom;
+      dom.Process();
     }
 
     private void MenuItem_Crawl_Stop_ItemClick(object sender, ItemClickEventArgs e)
