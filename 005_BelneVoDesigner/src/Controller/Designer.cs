@@ -78,10 +78,10 @@ namespace BelneVo.Designer.Controller
     {
       get
       {
-        var wbc = WebBrowserContainer as DesignerWebBrowserContainer;
-        if (wbc != null)
+        var webBrowserContainer = WebBrowserContainer as DesignerWebBrowserContainer;
+        if (webBrowserContainer != null)
         {
-          return wbc.CurrentBrowser();
+          return webBrowserContainer.CurrentBrowser();
         }
         return null;
       }
@@ -134,14 +134,14 @@ namespace BelneVo.Designer.Controller
       // A null crawler configuration from the runtime falls back to a default one, but its
       // BrowserToUse is still set so the crawler drives the designer's current browser tab.
       var crawlerConfig = Runtime.CrawlerConfig ?? new CrawlerConfig();
-      var wbc = WebBrowserContainer as DesignerWebBrowserContainer;
-      if (wbc == null)
+      var webBrowserContainer = WebBrowserContainer as DesignerWebBrowserContainer;
+      if (webBrowserContainer == null)
       {
         // The crawler needs a browser, so a container of another type (or none) aborts here rather
         // than creating a crawler without one.
         throw new ArgumentNullException();
       }
-      crawlerConfig.BrowserToUse = wbc.CurrentBrowser();
+      crawlerConfig.BrowserToUse = webBrowserContainer.CurrentBrowser();
       var crawler = Runtime.GetAvailableCrawler<Crawler>(crawlerConfig);
       // GetAvailableCrawler can return null; this is only logged, and the context keeps whatever
       // crawler it had before.
@@ -247,8 +247,8 @@ namespace BelneVo.Designer.Controller
 
     public void ExecuteScript(string script)
     {
-      var wbc = (DesignerWebBrowserContainer)this.WebBrowserContainer;
-      wbc.CurrentBrowser().ExecuteScript(script);
+      var webBrowserContainer = (DesignerWebBrowserContainer)this.WebBrowserContainer;
+      webBrowserContainer.CurrentBrowser().ExecuteScript(script);
     }
 
     public void ExecuteActionEngine()
@@ -1086,8 +1086,8 @@ namespace BelneVo.Designer.Controller
           return;
         }
       }
-      var wbc = (DesignerWebBrowserContainer)this.WebBrowserContainer;
-      wbc.CurrentBrowser().Navigate(url);
+      var webBrowserContainer = (DesignerWebBrowserContainer)this.WebBrowserContainer;
+      webBrowserContainer.CurrentBrowser().Navigate(url);
     }
 
     public void LoadUrlIntoNewTab(string url)
@@ -1100,10 +1100,10 @@ namespace BelneVo.Designer.Controller
           return;
         }
       }
-      var wbc = (DesignerWebBrowserContainer)this.WebBrowserContainer;
-      var browser = wbc.CreateBrowser();
+      var webBrowserContainer = (DesignerWebBrowserContainer)this.WebBrowserContainer;
+      var browser = webBrowserContainer.CreateBrowser();
       browser.Navigate(url);
-      wbc.AddBrowser(browser);
+      webBrowserContainer.AddBrowser(browser);
     }
 
     public void RunCodeById(string id)
