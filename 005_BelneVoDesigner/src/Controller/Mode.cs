@@ -240,14 +240,14 @@ namespace BelneVo.Designer.Controller
 		/// The on element click.
 		/// </summary>
 		public delegate void OnElementClickEvent(IBrowserElement element, bool select);
-		private OnElementClickEvent _onElementCLickEvent;
+		private OnElementClickEvent _onElementClickEvent;
 		/// <summary>
 		/// Occurs when on element click.
 		/// </summary>
 		public event OnElementClickEvent OnElementClick
 		{
-			add { _onElementCLickEvent += value; }
-			remove { _onElementCLickEvent -= value; }
+			add { _onElementClickEvent += value; }
+			remove { _onElementClickEvent -= value; }
 		}
 
 		#endregion OnElementClick
@@ -375,7 +375,7 @@ namespace BelneVo.Designer.Controller
 			{
 				srcElement.Highlight = isOn ? OutlineHighlight.Create(srcElement, "#800000") : null;
 			}
-			if (_onElementCLickEvent != null) _onElementCLickEvent(srcElement, isOn);
+			if (_onElementClickEvent != null) _onElementClickEvent(srcElement, isOn);
 			// Completion fires only when the count equals RequiredClickCount exactly and a
 			// ClicksCompleted handler exists. Without a handler, clicks keep accumulating. After
 			// the handler runs, NextMode wins over Repeat, and Reset is the fallback.
