@@ -66,7 +66,7 @@ namespace BelneVo.Designer.TreePlugins
 
                     // determine whether a new tab should be opened
 
-                    if(Utils.GetKeyState((short)16) > 0)
+                    if(Utils.GetKeyState((short)Keys.ShiftKey) > 0)
                     {
                         // new tab
                         designer.LoadUrlIntoNewTab(page.Url);
