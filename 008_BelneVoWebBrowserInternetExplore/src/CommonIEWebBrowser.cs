@@ -170,13 +170,13 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 				
 				this.OpeningNewWindow = false;
 				
-				IHTMLDocument doc = ((IBrowserNode)e.Document).DomObject as IHTMLDocument;
+				IHTMLDocument doc = e.Document.DomObject as IHTMLDocument;
 				if (doc == null) {
 					return;
 				}
 
 				if (e.Document.IsMain) {
-					_mainDocument = (IBrowserDocument)e.Document;
+					_mainDocument = e.Document;
 					Log.Debug("Setting _mainDocument: " + _mainDocument.Url);
 				}
 
@@ -195,7 +195,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 				Log.Debug("Navigating " + e.Url + " Frame=" + e.TargetFrameName);				
 				var args = new BrowserWebBrowserNavigatingEventArgs(e.Url, e.TargetFrameName, e.Cancel);
 				OnNavigating(args);
-				e.Cancel = ((BrowserCancelEventArgs)args).Cancel;
+				e.Cancel = args.Cancel;
 			}
 		}
 

@@ -736,7 +736,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
 
                 var bitmap = new Bitmap(OffsetWidth, OffsetHeight);
                 var clipping = new Rectangle(0, 0, bitmap.Width, bitmap.Height);
-                ((System.Windows.Forms.Control) OwnerDocument.Browser.Control).DrawToBitmap(bitmap, clipping);
+                OwnerDocument.Browser.Control.DrawToBitmap(bitmap, clipping);
 
                 using (var g = Graphics.FromImage(bitmap))
                 {

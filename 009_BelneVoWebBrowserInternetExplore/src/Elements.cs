@@ -1072,7 +1072,7 @@ namespace BelneVo.WebBrowser.InternetExplorer8
         /// </summary>
         public void Add(IBrowserElement element, IBrowserElement before)
         {
-            _select.add((element as IBrowserNode).DomObject as IHTMLElement, before == null ? null : (before as IBrowserNode).DomObject);
+            _select.add(element.DomObject as IHTMLElement, before == null ? null : before.DomObject);
         }
 
         public void Remove(int index)

@@ -223,10 +223,10 @@ namespace BelneVo.WebBrowser.InternetExplorer9
         /// <param name="before">[Optional]. Type : IHTMLElement. Élément espacement-de l'élément ajouté. Si null, l'élément est ajouté à la fin de la collection.</param>
         public void Add(IBrowserElement element, IBrowserElement before)
         {
-            // Both arguments are cast to IBrowserNode to reach the native object; a before of null
+            // Both arguments pass on their native object through DomObject; a before of null
             // appends at the end.
-            object nativeBefore = before == null ? null : ((IBrowserNode)before).DomObject;
-            _select.add(((IBrowserNode)element).DomObject as IHTMLElement, nativeBefore);
+            object nativeBefore = before == null ? null : before.DomObject;
+            _select.add(element.DomObject as IHTMLElement, nativeBefore);
         }
 
         //------------------------------------------------------    
@@ -266,7 +266,7 @@ namespace BelneVo.WebBrowser.InternetExplorer9
         //------------------------------------------------------
         public IBrowserElementCollection Options
         {
-            get { return new Ie9OptionElementCollection(_select as IHTMLSelectElement, OwnerDocument); }
+            get { return new Ie9OptionElementCollection(_select, OwnerDocument); }
         }
 
         //------------------------------------------------------

@@ -22,7 +22,7 @@ namespace BelneVo.WebBrowser.InternetExplorer9 {
           Log.Error("Invalid index: " + index + " Count=" + Count);
           return null;
         }
-        var node = OwnerDocument.Browser.CreateNode((IHTMLDOMNode)_coll2.item(index), OwnerDocument) as IBrowserNode;
+        var node = OwnerDocument.Browser.CreateNode((IHTMLDOMNode)_coll2.item(index), OwnerDocument);
         return node;
       }
     }

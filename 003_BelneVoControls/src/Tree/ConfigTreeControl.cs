@@ -57,7 +57,7 @@ namespace BelneVo.Controls.Tree
             get
             {
                 var item = FocusedNode;
-                var o = item == null ? null : item.AbstractObject as IAbstractObject;
+                var o = item == null ? null : item.AbstractObject;
                 return o == null ? null : o.Id;
             }
             set { FocusNode(Root == null ? null : Root.FindById(value)); }

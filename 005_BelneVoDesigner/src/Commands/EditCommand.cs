@@ -84,9 +84,9 @@ namespace BelneVo.Designer.Commands
       if (AbstractObject.TreeItem.ParentTreeItem is CollectionTreeItem)
       {
         var item = AbstractObject.TreeItem.ParentTreeItem as CollectionTreeItem;
-        if (((PathTreeItem) item).AbstractObject is IObservableCollection)
+        if (item.AbstractObject is IObservableCollection)
         {
-          ((IObservableCollection) ((PathTreeItem) item).AbstractObject).Remove(AbstractObject);
+          ((IObservableCollection) item.AbstractObject).Remove(AbstractObject);
         }
       }
 
@@ -125,10 +125,10 @@ namespace BelneVo.Designer.Commands
       if (Designer.TreeControl.FocusedNode is CollectionTreeItem)
       {
         var item = Designer.TreeControl.FocusedNode as CollectionTreeItem;
-        if (((PathTreeItem) item).AbstractObject is IObservableCollection == false)
+        if (item.AbstractObject is IObservableCollection == false)
           return;
 
-        editCommand.OnPasteIntoList(((PathTreeItem) item).AbstractObject as IObservableCollection);
+        editCommand.OnPasteIntoList(item.AbstractObject as IObservableCollection);
       }
       else
       {

@@ -287,7 +287,7 @@ namespace BelneVo.Designer.Macros
 			Point p = Cursor.Position;
 			// The cursor position is converted to browser client coordinates, so replay stays
 			// independent of where the window sits.
-			p = ((Control)Context.Crawler.Browser.Control).PointToClient(p);
+			p = Context.Crawler.Browser.Control.PointToClient(p);
 
 			// Unchanged positions are skipped to avoid flooding the macro on repeated polling.
 			if (p == _prevMousePos)

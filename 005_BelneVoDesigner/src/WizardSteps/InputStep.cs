@@ -111,7 +111,7 @@ namespace BelneVo.Designer.WizardSteps
 
 			if (DataSource != null)
 			{
-				bool? result = ((Extension)DataSource).ShowUserInterface(Wizard.Designer.Context);
+				bool? result = DataSource.ShowUserInterface(Wizard.Designer.Context);
 				// A cancelled or closed configuration dialog clears DataSource, so Execute then
 				// builds a fresh unconfigured instance of the selected type.
 				if (result == null || !result.GetValueOrDefault()) DataSource = null;
