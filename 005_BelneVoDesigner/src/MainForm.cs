@@ -881,8 +881,7 @@ namespace BelneVo.Designer
       {
         var item = new BarCheckItem { Caption = p.Text, Tag = p };
 
-        BarCheckItem barCheckItem = item;
-        barCheckItem.CheckedChanged += BarCheckItemWindowCheckedChanged;
+        item.CheckedChanged += BarCheckItemWindowCheckedChanged;
         barSubItem_Windows.ItemLinks.Add(item);
       }
     }

@@ -449,8 +449,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
             {
                 object index = j;
                 var rc = (IHTMLRect)rects.item(ref index);
-                var rf = new RectangleF(rc.left, rc.top, rc.right - rc.left, rc.bottom - rc.top);
-                rectangles.Add(rf);
+                rectangles.Add(new RectangleF(rc.left, rc.top, rc.right - rc.left, rc.bottom - rc.top));
             }
 
             return rectangles.ToArray();
@@ -628,8 +627,7 @@ namespace BelneVo.WebBrowser.InternetExplorer.Common
             }
 
             object e = null;
-            var eo = doc.CreateEventObject(ref e);
-            object pEventObj = eo;
+            object pEventObj = doc.CreateEventObject(ref e);
             var el = _nativeHtmlElement as IHTMLElement3;
             if (el != null)
             {

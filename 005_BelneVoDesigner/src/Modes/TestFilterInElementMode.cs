@@ -40,7 +40,6 @@ namespace BelneVo.Designer.Modes
 			// Falls back to the current filter when GetFilter returns null.
 			if (filter == null) filter = Designer.GetCurrentFilter();
 			var result = filter.SelectAllElementsInElement(ClickedElements[0].HtmlElement);
-			int i = result.Count;
 		}
 
 		private void TestFilterInElementMode_OnAfterSet(Mode mode)

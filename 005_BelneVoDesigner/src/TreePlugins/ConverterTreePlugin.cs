@@ -49,7 +49,6 @@ namespace BelneVo.Designer.TreePlugins
             AbstractNode node = e.TreeItem.NativeObject;
             Converter converter = (Converter)node;
             MouseEventArgs me = e.MouseEventArgs;
-            IDesigner designer = Context.Designer;
 
             if(me.Button == MouseButtons.Left)
             {

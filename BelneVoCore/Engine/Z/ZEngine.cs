@@ -60,17 +60,16 @@ namespace BelneVo.Core.Engine.Z
         public ResultFieldList ParseFields(IBrowserDocument document, IBrowserElement container, FieldList fields, ResultFieldList result)
         {
             result = result ?? new ResultFieldList();
-            var context = _context;
-            if (container == null && document != null && (context == null || context.Document != document))
+            if (container == null && document != null && (_context == null || _context.Document != document))
                 container = document.DocumentElement;
             var engine = new ElementFilterEngine();
-            engine.Init(context);
+            engine.Init(_context);
             foreach (var field in fields.Where(f => f.Enabled))
             {
                 var elements = container == null || field.RootFilter == null
                     ? engine.GetElements(field)
                     : field.RootFilter.SelectAllElementsInElement(container);
-                var cache = context == null ? null : context.ConverterCache;
+                var cache = _context == null ? null : _context.ConverterCache;
                 result.Add(new ResultField { Field = field, Values = elements.Select(e => field.Converters.Convert(e, cache)).ToList() });
             }
             return result;
