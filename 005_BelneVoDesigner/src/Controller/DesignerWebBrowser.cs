@@ -268,7 +268,9 @@ namespace BelneVo.Designer.Controller
 			}
 			
 			//Added for IE8 and IE9
-			//Fix for issue in Desingner mode when clicking in the Designer Dropdown then Web Page Image another Parent IFrame is added to the dom, this is a IFrame that do not exist in the original Dom it is a fake, so after clicking the image will move down by the hight of the IFrame so we return the previous cliced Element BUG ID 1716, 1766, 1895
+			// A click reported on a plain Ie8Element or Ie9Element is taken to be on the element last
+			// under the mouse (SrcElement): after a click in a designer dropdown IE can add a fake
+			// parent IFrame that moves an image down, so the reported element is the wrong one.
 			if (e.Element != null)
 			{
 				if (e.Element.GetType().ToString() == "BelneVo.WebBrowser.InternetExplorer8.Ie8Element" || e.Element.GetType().ToString() == "BelneVo.WebBrowser.InternetExplorer9.Ie9Element")
