@@ -21,7 +21,7 @@ namespace BelneVo.Designer
             {
                 AutoDownload = true,
                 AutoRestart = false,
-                ConfigUrl = "http://updates.example/install/BelneVo.Designer.UpdateVersion.xml",
+                ConfigUrl = "https://updates.example/install/BelneVo.Designer.UpdateVersion.xml",
                 Executable = true,
             };
 
