@@ -10,6 +10,7 @@ using BelneVo.Core.Interfaces;
 using BelneVo.Core.Macros;
 using BelneVo.Core.Tree;
 using BelneVo.Designer;
+using BelneVo.Designer.BrowserPlugins;
 using BelneVo.Designer.Controller;
 using BelneVo.Designer.FormPlugins;
 using DevExpress.XtraBars.Docking;
@@ -69,6 +70,21 @@ namespace BelneVo.Tests
             Click(form, "MenuItem_Macro_Edit");
             Assert.Same(action, designer.MacroEditor.MacroNode);
             Assert.Equal("// the node's macro", ((Designer.Macros.MacroEditor)designer.MacroEditor).CodeEditorForm.GetActiveTabText());
+        });
+
+        [Fact]
+        public void RecordedFieldValueIsAStringLiteralOfWhatWasTyped() => Ui.InProgramDomain(() =>
+        {
+            IDesigner designer = Start().DesignerRuntime.Designer;
+            var plugin = designer.Configuration.BrowserPlugins.OfType<MacroBrowserPlugin>().Single();
+            plugin.Init(designer.PluginContext, null);
+            Mode.Current.MacroRecording = true;
+            var input = new FakeInput();
+            input.SetValue("say \"hi\" \\\r\nbye");
+            plugin.OnFocusChange(null, null, input);
+            string macro = ((Designer.Macros.MacroEditor)designer.MacroEditor).GetMacroString();
+            Assert.Contains(".Value = \"say \\\"hi\\\" \\\\\\r\\nbye\";", macro);
+            Assert.NotNull(new MacroHost(null, new MacroProject("C#", macro)).Compile());
         });
 
         [Fact]

@@ -105,13 +105,6 @@ namespace BelneVo.Tests
             Assert.Empty(page.Actions);
         }
 
-        class FakeInput : FakeElement, IValueHtmlElement
-        {
-            public FakeInput() : base("input", "name=q", "value=typed") { }
-            public string GetValue() => Value;
-            public bool SetValue(string value) { Value = value; return true; }
-        }
-
         [Fact]
         public void StoredInputIsUndoneAndWithoutAPageUndoDoesNothing()
         {

@@ -147,6 +147,13 @@ namespace BelneVo.Tests
         public Image Render() => throw No;
     }
 
+    public class FakeInput : FakeElement, IValueHtmlElement
+    {
+        public FakeInput() : base("input", "name=q", "value=typed") { }
+        public string GetValue() => Value;
+        public bool SetValue(string value) { Value = value; return true; }
+    }
+
     public class FakeAnchor : FakeElement, IBrowserHtmlAnchorElement
     {
         public FakeAnchor(params string[] attributes) : base("a", attributes) { }

@@ -61,12 +61,15 @@ namespace BelneVo.Designer.BrowserPlugins
 
 			string elementName = Context.Designer.MacroEditor.AddElementDeclaration(prevElement);
 
-			// Non-value elements yield null, which concatenates as empty, giving Value = "".
+			// Non-value elements yield null, which is written as empty, giving Value = "".
 			string value = (prevElement is IValueHtmlElement
 				? ((IValueHtmlElement) prevElement).GetValue()
 				: null);
 
-			Context.Designer.MacroEditor.AddMacro(elementName + ".Value = \"" + value + "\";");
+			// The value is escaped as a C# string literal, so quotes, backslashes and line breaks
+			// typed into the field stay part of it.
+			Context.Designer.MacroEditor.AddMacro(elementName + ".Value = \"" + (value ?? "").Replace("\\", "\\\\")
+				.Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n") + "\";");
 		}
 
 		public override void OnDocumentCompleted(object sender, BrowserWebBrowserDocumentCompletedEventArgs e)
