@@ -308,11 +308,9 @@ namespace BelneVo.Designer
         delegate
           {
             _designer.LogEdit.AppendLine(s);
+            // SetStatus touches ribbon items directly, so it is marshalled with the append.
+            SetStatus(StringUtils.FormatStatusString(s));
           }));
-
-      // SetStatus touches ribbon items directly. This line is not marshalled, unlike the append
-      // above.
-      SetStatus(StringUtils.FormatStatusString(s));
     }
 
     /// <summary>
