@@ -140,9 +140,10 @@ namespace BelneVo.Designer.WizardSteps
 
 			// The DataAction is added before the input action so that it precedes it in the page's
 			// action list.
+			DataAction action = null;
 			if (imageComboBoxEdit1.SelectedIndex > 0)
 			{
-				DataAction action = new DataAction();
+				action = new DataAction();
 				action.DataSource = DataSource;
 				page.Actions.Add(action);
 			}
@@ -161,9 +162,14 @@ namespace BelneVo.Designer.WizardSteps
 						MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk);
 
 					// Yes reuses the existing action, No leaves inputAction null so a second
-					// action is added, and Cancel aborts without calling base.Execute.
+					// action is added, and Cancel takes the data action back out and aborts
+					// without calling base.Execute.
 					if (result == DialogResult.Yes) inputAction = actionBase as InputAction;
-					else if (result == DialogResult.Cancel) return;
+					else if (result == DialogResult.Cancel)
+					{
+						if (action != null) page.Actions.Remove(action);
+						return;
+					}
 				}
 			}
 
