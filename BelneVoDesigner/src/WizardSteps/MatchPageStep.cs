@@ -35,11 +35,11 @@ namespace BelneVo.Designer.WizardSteps {
 		}
 
 		public override bool Initialize() {
-			FillMatchers();
-
 			if (Wizard.Designer == null) {
 				return false;
 			}
+			FillMatchers();
+
 			var site = Wizard.Designer.GetSite();
 			if (site == null) {
 				return false;
