@@ -20,7 +20,7 @@ namespace BelneVo.WebBrowser.Gecko
 		{
             get
             {
-                return new GeckoDocument(Xpcom.QueryInterface<nsIDOMHTMLDocument>(frame.GetcontentDocument()), Document.Browser);
+                return new GeckoDocument(Xpcom.QueryInterface<nsIDOMHTMLDocument>(frame.GetcontentDocument()), OwnerDocument.Browser);
             }
 		}
 
