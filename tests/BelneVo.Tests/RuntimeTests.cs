@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading;
 using BelneVo.Core.Actions;
@@ -93,15 +94,18 @@ namespace BelneVo.Tests
         {
             var runtime = RuntimeFactory.GetRuntime(new RuntimeConfiguration());
             runtime.CrawlerConfig = new CrawlerConfig();
+            var siteConfig = CreateSiteConfig();
             var events = new List<string>();
-            var released = new ManualResetEvent(false);
-            runtime.ContextManager.ContextCreated += (s, e) => events.Add("created " + (e.Context.Crawler is CrawlerBase));
-            runtime.ContextManager.ContextReleased += (s, e) => { events.Add("released"); released.Set(); };
+            var both = new CountdownEvent(2);
+            // The events are posted to the synchronization context of the thread that made the shared runtime; the test
+            // runner's runs them on threads of its own, in no set order. So both are waited for, other crawls' are left out.
+            runtime.ContextManager.ContextCreated += (s, e) => { if (e.Context.SiteConfig == siteConfig) { lock (events) events.Add("created " + (e.Context.Crawler is CrawlerBase)); both.Signal(); } };
+            runtime.ContextManager.ContextReleased += (s, e) => { if (e.Context.SiteConfig == siteConfig) { lock (events) events.Add("released"); both.Signal(); } };
 
-            runtime.CrawlSite(CreateSiteConfig().Sites[0]);
+            runtime.CrawlSite(siteConfig.Sites[0]);
 
-            Assert.True(released.WaitOne(10000));
-            Assert.Equal(new[] { "created True", "released" }, events);
+            Assert.True(both.Wait(10000));
+            Assert.Equal(new[] { "created True", "released" }, events.OrderBy(e => e));
         }
 
         [Fact]
